@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars.Ribbon;
-using GestioneMezziDX.forms.dlg;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using GestioneMezziDX.util;

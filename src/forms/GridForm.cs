@@ -1,4 +1,3 @@
-using AutoUpdate;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
@@ -24,10 +23,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Helpers;
-using GestioneMezziDX.classi;
-using GestioneMezziDX.classi.xpoclasses;
-using GestioneMezziDX.DataSet1TableAdapters;
-using GestioneMezziDX.Report;
 using System;
 using System.ComponentModel;
 using System.Data.Linq;
@@ -49,6 +44,8 @@ namespace GestioneMezziDX.forms {
         /// value is set.
         /// </summary>
         int liv;
+        /// <summary>Id of the TbSottoCategoria holding the DPI (personal protective equipment) list.</summary>
+        const int SOTTOCATEGORIA_DPI = 99;
         /// <summary>
         /// DateTime is a value type, so these are never null. Until assigned they hold
         /// DateTime.MinValue, which a date comparison treats as earlier than any real date.

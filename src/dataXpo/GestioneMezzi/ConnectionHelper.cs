@@ -15,10 +15,10 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
 
 	/// <summary>
 	/// Every overload builds its store or layer from the same ConnectionString. Changing that
-	/// constant moves all of them together.
+	/// setting moves all of them together.
 	/// </summary>
 	public static class ConnectionHelper {
-        public const string ConnectionString = "XpoProvider=MSSqlServer;data source=dbserver.example;user id=sa;password=<password>;initial catalog=GestioneMezzi;Persist Security Info=true";
+        public static string ConnectionString { get { return Properties.Settings.Default.XpoConnectionString; } }
         public static void Connect(AutoCreateOption autoCreateOption) {
 			// Installs the layer globally and clears the default session. Sessions created
 			// afterwards use this layer instead of an older default session.

@@ -5,6 +5,8 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
     using DevExpress.Xpo.DB;
     using DevExpress.Data.Filtering;
     using System.Data.Linq;
+    using System.Collections;
+    using System.Collections.Generic;
     
     
     /// <summary>
@@ -60,6 +62,13 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
         int fidHydra;
         
         decimal fcostoGiornaliero;
+        
+        [NonPersistent]
+        IList<Notifica> notifiche = new List<Notifica>();
+        [NonPersistent]
+        ConducenteMezzo cm = null;
+        [NonPersistent]
+        UbicazioneMezzo um = null;
         
         /// <summary>
         /// Binds to Session.DefaultSession, which ConnectionHelper.Connect clears. Objects that
@@ -434,6 +443,159 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
         public XPCollection<ControlloPeriodicoMezzo> controlliPeriodici {
             get {
                 return GetCollection<ControlloPeriodicoMezzo>("controlliPeriodici");
+            }
+        }
+        protected override void OnChanged(string propertyName, object oldValue, object newValue) {
+            base.OnChanged(propertyName, oldValue, newValue);
+            // A deleted object still raises change events, so it must not queue notices or history
+            // rows.
+            if (IsDeleted) return; //per le delete
+            if (propertyName == "idStato") {
+                TbStatoMezzo nv = (TbStatoMezzo)newValue;
+                TbStatoMezzo ov = (TbStatoMezzo)oldValue;
+                // Only a move to state id 2 queues a notice; leaving state 2 or clearing the state
+                // queues nothing.
+                if (nv != null && nv.id == 2) {
+                    Notifica n = new Notifica();
+                    n.idLivello = 2;
+                    n.eMail = false;
+                    n.descrizione = "Cambio stato mezzo " + codice;
+                    n.dataIns = DateTime.Now;
+                    n.tipo = 0;
+                    // The notice is built in its own session, so the Mezzo is reloaded there by
+                    // key. On a new object id is still 0 at this point, so nothing is found by key
+                    // yet.
+                    n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
+                    notifiche.Add(n);
+                }
+            }
+            if (propertyName == "idCantiere") {
+                // This notice is queued only when there was a previous site, so a first assignment
+                // gives no level-2 notice.
+                if (oldValue != null && idCategoriaAmministrativa != null) {
+                    Notifica n = new Notifica();
+                    n.idLivello = 2;
+                    n.eMail = false;
+                    n.descrizione = "Cambio cantiere mezzo " + codice;
+                    n.dataIns = DateTime.Now;
+                    n.tipo = 2;
+                    n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
+                    notifiche.Add(n);
+                }
+                // Codes starting with "X" get no level-3 notice. A null codice skips it, while the
+                // level-4 notice below is queued in every case.
+                if (codice != null && !codice.StartsWith("X")) {
+                    Notifica n = new Notifica();
+                    n.idLivello = 3;
+                    n.eMail = false;
+                    n.descrizione = "Cambio cantiere mezzo " + codice;
+                    n.dataIns = DateTime.Now;
+                    n.tipo = 2;
+                    n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
+                    notifiche.Add(n);
+                }
+                Notifica n1 = new Notifica();
+                n1.idLivello = 4;
+                n1.eMail = false;
+                n1.descrizione = "Cambio cantiere mezzo " + codice;
+                n1.dataIns = DateTime.Now;
+                n1.tipo = 2;
+                n1.mezzo = n1.Session.GetObjectByKey<Mezzo>(id);
+                notifiche.Add(n1);
+                // Clearing the site still queues notices but writes no history row. Only the last
+                // site set before saving is kept in um.
+                if (newValue != null) {
+                    //gestione storico cantieri
+                    um = new UbicazioneMezzo();
+                    um.idMezzo = um.Session.GetObjectByKey<Mezzo>(id);
+                    um.idCantiere = um.Session.GetObjectByKey<Cantiere>(((Cantiere)newValue).id);
+                    um.data = DateTime.Now;
+                    um.dataIns = DateTime.Now;
+                }
+            }
+            // A driver change notifies only when the vehicle has an administrative category;
+            // otherwise no notice and no history row are made.
+            if (propertyName == "idConducente" && idCategoriaAmministrativa != null) {
+                Notifica n = new Notifica();
+                n.idLivello = 2;
+                n.eMail = false;
+                n.descrizione = "Cambio conducente mezzo " + codice;
+                n.dataIns = DateTime.Now;
+                n.tipo = 1;
+                n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
+                notifiche.Add(n);
+                if (newValue != null) {
+                    //gestione storico conducente
+                    cm = new ConducenteMezzo();
+                    cm.idMezzo = cm.Session.GetObjectByKey<Mezzo>(id);
+                    cm.idConducente = cm.Session.GetObjectByKey<Conducente>(((Conducente)newValue).id);
+                    cm.dataInizio = DateTime.Now;
+                    cm.dataIns = DateTime.Now;
+                }
+            }
+        }
+        protected override void OnSaving() {
+            base.OnSaving();
+            // An id of 0 means the row has not been inserted yet, so three notices (levels 3, 4,
+            // 2) are queued for a new vehicle. The Mezzo link is set in OnSaved, after the key
+            // exists.
+            if (id == 0) {
+                Notifica n = new Notifica();
+                n.idLivello = 3;
+                n.eMail = false;
+                n.descrizione = "Nuovo mezzo ";
+                n.dataIns = DateTime.Now;
+                n.tipo = 3;
+                notifiche.Add(n);
+                Notifica n1 = new Notifica();
+                n1.idLivello = 4;
+                n1.eMail = false;
+                n1.descrizione = "Nuovo mezzo ";
+                n1.dataIns = DateTime.Now;
+                n1.tipo = 3;
+                notifiche.Add(n1);
+
+                Notifica n2 = new Notifica();
+                n2.idLivello = 2;
+                n2.eMail = false;
+                n2.descrizione = "Nuovo mezzo ";
+                n2.dataIns = DateTime.Now;
+                n2.tipo = 3;
+                notifiche.Add(n2);
+                
+            }
+        }
+        /// <summary>
+        /// Queued notices are written only after this object is saved, so the reloads by key can
+        /// find the row.
+        /// </summary>
+        protected override void OnSaved() {
+            foreach (Notifica n in notifiche) {
+                // A type-0 notice is saved only if the state is still id 2 when saving, so
+                // switching to 2 and back before a save writes nothing.
+                if (n.tipo == 0 && idStato != null && idStato.id == 2) {
+                    n.Save();
+                }
+                if (n.tipo == 3) {
+                    n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
+                }
+                if (n.tipo != 0) {
+                    n.Save();
+                }
+            }
+            // The queue is cleared so that a later save does not write the same notices again.
+            notifiche.Clear();
+            if (cm != null) {
+                // The history row's author is the last modifier if set, otherwise the creator. If
+                // both are null this throws.
+                cm.userIns = cm.Session.GetObjectByKey<Utente>(userMod != null ? userMod.id : userIns.id);
+                // cm and um are not reset after saving, so a later save of this object saves them
+                // again.
+                cm.Save();
+            }
+            if (um != null) {
+                um.userIns = um.Session.GetObjectByKey<Utente>(userMod != null ? userMod.id : userIns.id);
+                um.Save();
             }
         }
     }

@@ -1,0 +1,295 @@
+namespace GestioneMezziDX.forms
+{
+    // The rental window's view (written for the build: no designer file of FormNoleggio survives).
+    // Every field it uses is declared in FormNoleggio.cs; the editors are bound to xpCollectionNoleggio.
+    partial class FormNoleggio : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.barButtonItemSave = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItemSalvaChiudi = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItemCancel = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItemSblocca = new DevExpress.XtraBars.BarButtonItem();
+            this.btElimina = new DevExpress.XtraBars.BarButtonItem();
+            this.barEditItemMezziP = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemSearchLookUpMezziP = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
+            this.repositoryItemSearchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colcodice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltarga = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltelaio = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmatricola = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
+            this.unitOfWork1 = new DevExpress.Xpo.UnitOfWork(this.components);
+            this.xpCollectionNoleggio = new DevExpress.Xpo.XPCollection(this.components);
+            this.xpCollectionMezziP = new DevExpress.Xpo.XPCollection(this.components);
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.dataLayoutControl4 = new DevExpress.XtraDataLayout.DataLayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.textEditCodice = new DevExpress.XtraEditors.TextEdit();
+            this.textEditDescrizione = new DevExpress.XtraEditors.TextEdit();
+            this.textEditTelaio = new DevExpress.XtraEditors.TextEdit();
+            this.textEditMatricola = new DevExpress.XtraEditors.TextEdit();
+            this.textEditTarga = new DevExpress.XtraEditors.TextEdit();
+            this.cmbEditCategoria = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbEditSottoCategoria = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.comboBoxEditSocieta = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbEditCantiere = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.textEditCosto21 = new DevExpress.XtraEditors.TextEdit();
+            this.textEditCostoGiorno = new DevExpress.XtraEditors.TextEdit();
+            this.textEditCostoTotale = new DevExpress.XtraEditors.TextEdit();
+            this.dateEditInizio = new DevExpress.XtraEditors.DateEdit();
+            this.dateEditFinePresunte = new DevExpress.XtraEditors.DateEdit();
+            this.dateEditFine = new DevExpress.XtraEditors.DateEdit();
+            this.memoEdit1 = new DevExpress.XtraEditors.MemoEdit();
+            this.panelControl1.SuspendLayout();
+            this.dataLayoutControl4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ribbon
+            // 
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItemSave,
+            this.barButtonItemSalvaChiudi,
+            this.barButtonItemCancel,
+            this.barButtonItemSblocca,
+            this.btElimina,
+            this.barEditItemMezziP});
+            this.ribbon.Location = new System.Drawing.Point(0, 0);
+            this.ribbon.Name = "ribbon";
+            this.ribbon.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
+            this.ribbonPage1});
+            this.ribbon.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemSearchLookUpMezziP});
+            this.ribbon.Size = new System.Drawing.Size(784, 145);
+            this.ribbon.StatusBar = this.ribbonStatusBar;
+            // 
+            // barButtonItemSave
+            // 
+            this.barButtonItemSave.Caption = "Salva";
+            this.barButtonItemSave.Name = "barButtonItemSave";
+            this.barButtonItemSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemSave_ItemClick);
+            // 
+            // barButtonItemSalvaChiudi
+            // 
+            this.barButtonItemSalvaChiudi.Caption = "Salva e chiudi";
+            this.barButtonItemSalvaChiudi.Name = "barButtonItemSalvaChiudi";
+            this.barButtonItemSalvaChiudi.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemSalvaChiudi_ItemClick);
+            // 
+            // barButtonItemCancel
+            // 
+            this.barButtonItemCancel.Caption = "Annulla";
+            this.barButtonItemCancel.Name = "barButtonItemCancel";
+            this.barButtonItemCancel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemCancel_ItemClick);
+            // 
+            // barButtonItemSblocca
+            // 
+            this.barButtonItemSblocca.Caption = "Sblocca";
+            this.barButtonItemSblocca.LargeGlyph = global::GestioneMezziDX.Properties.Resources.Actions_document_decrypt_icon;
+            this.barButtonItemSblocca.Name = "barButtonItemSblocca";
+            this.barButtonItemSblocca.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemSblocca_ItemClick);
+            // 
+            // btElimina
+            // 
+            this.btElimina.Caption = "Elimina";
+            this.btElimina.Name = "btElimina";
+            this.btElimina.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btElimina_ItemClick);
+            // 
+            // barEditItemMezziP
+            // 
+            this.barEditItemMezziP.Caption = "Mezzo proprio";
+            this.barEditItemMezziP.Edit = this.repositoryItemSearchLookUpMezziP;
+            this.barEditItemMezziP.Name = "barEditItemMezziP";
+            this.barEditItemMezziP.Width = 250;
+            // 
+            // repositoryItemSearchLookUpMezziP
+            // 
+            this.repositoryItemSearchLookUpMezziP.AutoHeight = false;
+            this.repositoryItemSearchLookUpMezziP.DataSource = this.xpCollectionMezziP;
+            this.repositoryItemSearchLookUpMezziP.DisplayMember = "codice";
+            this.repositoryItemSearchLookUpMezziP.Name = "repositoryItemSearchLookUpMezziP";
+            this.repositoryItemSearchLookUpMezziP.ReadOnly = true;
+            this.repositoryItemSearchLookUpMezziP.ValueMember = "id";
+            this.repositoryItemSearchLookUpMezziP.View = this.repositoryItemSearchLookUpEdit1View;
+            this.repositoryItemSearchLookUpMezziP.EditValueChanged += new System.EventHandler(this.searchLookUpMezzoP_EditValueChanged);
+            // 
+            // repositoryItemSearchLookUpEdit1View
+            // 
+            this.repositoryItemSearchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colcodice,
+            this.coldescrizione,
+            this.coltarga,
+            this.coltelaio,
+            this.colmatricola});
+            this.repositoryItemSearchLookUpEdit1View.Name = "repositoryItemSearchLookUpEdit1View";
+            this.colcodice.Caption = "Codice";
+            this.colcodice.FieldName = "codice";
+            this.colcodice.Name = "colcodice";
+            this.colcodice.Visible = true;
+            this.colcodice.VisibleIndex = 0;
+            this.coldescrizione.Caption = "Descrizione";
+            this.coldescrizione.FieldName = "descrizione";
+            this.coldescrizione.Name = "coldescrizione";
+            this.coldescrizione.Visible = true;
+            this.coldescrizione.VisibleIndex = 1;
+            this.coltarga.Caption = "Targa";
+            this.coltarga.FieldName = "targa";
+            this.coltarga.Name = "coltarga";
+            this.coltarga.Visible = true;
+            this.coltarga.VisibleIndex = 2;
+            this.coltelaio.Caption = "Telaio";
+            this.coltelaio.FieldName = "telaio";
+            this.coltelaio.Name = "coltelaio";
+            this.coltelaio.Visible = true;
+            this.coltelaio.VisibleIndex = 3;
+            this.colmatricola.Caption = "Matricola";
+            this.colmatricola.FieldName = "matricola";
+            this.colmatricola.Name = "colmatricola";
+            this.colmatricola.Visible = true;
+            this.colmatricola.VisibleIndex = 4;
+            // 
+            // ribbonPage1
+            // 
+            this.ribbonPage1.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonPageGroup1,
+            this.ribbonPageGroup2});
+            this.ribbonPage1.Name = "ribbonPage1";
+            this.ribbonPage1.Text = "File";
+            // 
+            // ribbonPageGroup1
+            // 
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItemSblocca);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItemSave);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItemSalvaChiudi);
+            this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItemCancel);
+            this.ribbonPageGroup1.ItemLinks.Add(this.btElimina);
+            this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+            this.ribbonPageGroup1.Text = "Tools";
+            // 
+            // ribbonPageGroup2
+            // 
+            this.ribbonPageGroup2.ItemLinks.Add(this.barEditItemMezziP);
+            this.ribbonPageGroup2.Name = "ribbonPageGroup2";
+            this.ribbonPageGroup2.Text = "Mezzi propri";
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 540);
+            this.ribbonStatusBar.Name = "ribbonStatusBar";
+            this.ribbonStatusBar.Ribbon = this.ribbon;
+            this.ribbonStatusBar.Size = new System.Drawing.Size(784, 32);
+            // 
+            // xpCollectionNoleggio
+            // 
+            ((DevExpress.Xpo.XPBaseCollection)(this.xpCollectionNoleggio)).LoadingEnabled = false;
+            this.xpCollectionNoleggio.ObjectType = typeof(GestioneMezziDX.dataXpo.GestioneMezzi.Noleggio);
+            ((DevExpress.Xpo.XPBaseCollection)(this.xpCollectionNoleggio)).Session = this.unitOfWork1;
+            // 
+            // xpCollectionMezziP: the company's own vehicles that have a daily cost (the ones the
+            // constructor recognises as internal rentals).
+            // 
+            this.xpCollectionMezziP.Criteria = DevExpress.Xpo.XPQuery<GestioneMezziDX.dataXpo.GestioneMezzi.Mezzo>.TransformExpression(this.unitOfWork1, m => m.costoGiornaliero > 0);
+            this.xpCollectionMezziP.ObjectType = typeof(GestioneMezziDX.dataXpo.GestioneMezzi.Mezzo);
+            ((DevExpress.Xpo.XPBaseCollection)(this.xpCollectionMezziP)).Session = this.unitOfWork1;
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.dataLayoutControl4);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl1.Location = new System.Drawing.Point(0, 145);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(784, 395);
+            this.panelControl1.TabIndex = 0;
+            // 
+            // dataLayoutControl4
+            // 
+            this.dataLayoutControl4.DataSource = this.xpCollectionNoleggio;
+            this.dataLayoutControl4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataLayoutControl4.Location = new System.Drawing.Point(2, 2);
+            this.dataLayoutControl4.Name = "dataLayoutControl4";
+            this.dataLayoutControl4.Root = this.layoutControlGroup1;
+            this.dataLayoutControl4.Size = new System.Drawing.Size(780, 391);
+            this.dataLayoutControl4.TabIndex = 1;
+            this.dataLayoutControl4.Text = "dataLayoutControl4";
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(780, 391);
+            this.layoutControlGroup1.TextVisible = false;
+            // editors, bound to the rental, with their layout items (caption, column, row)
+            this.layoutControlItem1 = Campo(this.textEditCodice, "codice", "Codice", 0, 0);
+            this.layoutControlItem2 = Campo(this.textEditDescrizione, "descrizione", "Descrizione", 1, 0);
+            this.layoutControlItem3 = Campo(this.textEditTelaio, "telaio", "Telaio", 0, 1);
+            this.layoutControlItem4 = Campo(this.textEditMatricola, "matricola", "Matricola", 1, 1);
+            this.layoutControlItem5 = Campo(this.textEditTarga, "targa", "Targa", 0, 2);
+            this.layoutControlItem6 = Campo(this.comboBoxEditSocieta, "idProprietario!", "Società di noleggio", 1, 2);
+            this.layoutControlItem7 = Campo(this.cmbEditCategoria, "idCategoria!", "Categoria", 0, 3);
+            this.layoutControlItem8 = Campo(this.cmbEditSottoCategoria, "idSottoCategoria!", "Sottocategoria", 1, 3);
+            this.layoutControlItem9 = Campo(this.cmbEditCantiere, "idCantiere!", "Cantiere", 0, 4);
+            this.layoutControlItem10 = Campo(this.textEditCosto21, "costoGiornaliero21", "Costo giornaliero (21 gg)", 0, 5);
+            this.layoutControlItem11 = Campo(this.textEditCostoGiorno, "costoGiornaliero", "Costo giornaliero", 1, 5);
+            this.layoutControlItem12 = Campo(this.dateEditInizio, "dataInizio", "Data inizio", 0, 6);
+            this.layoutControlItem13 = Campo(this.dateEditFinePresunte, "dataFinePresunta", "Data fine presunta", 1, 6);
+            this.layoutControlItem14 = Campo(this.dateEditFine, "dataFine", "Data fine", 0, 7);
+            this.layoutControlItem15 = Campo(this.textEditCostoTotale, null, "Costo totale", 1, 7);
+            this.layoutControlItem16 = Campo(this.memoEdit1, "note", "Note", 0, 8);
+            this.layoutControlItem16.Size = new System.Drawing.Size(760, 80);
+            this.memoEdit1.Size = new System.Drawing.Size(600, 76);
+            this.textEditCostoTotale.Enabled = false;
+            this.textEditCosto21.EditValueChanged += new System.EventHandler(this.costoTotale);
+            this.textEditCostoGiorno.EditValueChanged += new System.EventHandler(this.costoTotale);
+            this.dateEditInizio.EditValueChanged += new System.EventHandler(this.costoTotale);
+            this.dateEditFine.EditValueChanged += new System.EventHandler(this.costoTotale);
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1, this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4,
+            this.layoutControlItem5, this.layoutControlItem6, this.layoutControlItem7, this.layoutControlItem8,
+            this.layoutControlItem9, this.layoutControlItem10, this.layoutControlItem11, this.layoutControlItem12,
+            this.layoutControlItem13, this.layoutControlItem14, this.layoutControlItem15, this.layoutControlItem16});
+            // 
+            // FormNoleggio
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(784, 572);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.ribbonStatusBar);
+            this.Controls.Add(this.ribbon);
+            this.Name = "FormNoleggio";
+            this.Ribbon = this.ribbon;
+            this.StatusBar = this.ribbonStatusBar;
+            this.Text = "FormNoleggio";
+            this.dataLayoutControl4.ResumeLayout(false);
+            this.panelControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        /// <summary>
+        /// Places an editor in dataLayoutControl4 (two columns of 390, rows of 24) with its caption
+        /// and binds its EditValue to the rental's field (none for computed values).
+        /// </summary>
+        private DevExpress.XtraLayout.LayoutControlItem Campo(System.Windows.Forms.Control editor, string campo, string testo, int colonna, int riga)
+        {
+            DevExpress.XtraLayout.LayoutControlItem item = new DevExpress.XtraLayout.LayoutControlItem();
+            if (campo != null)
+                // an empty editor writes null (not DBNull, which a reference or date field refuses)
+                editor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpCollectionNoleggio, campo, true) { DataSourceNullValue = null });
+            editor.Location = new System.Drawing.Point(colonna * 390 + 135, riga * 24 + 12);
+            editor.Size = new System.Drawing.Size(250, 20);
+            editor.TabIndex = riga * 2 + colonna;
+            this.dataLayoutControl4.Controls.Add(editor);
+            item.Control = editor;
+            item.Location = new System.Drawing.Point(colonna * 390, riga * 24);
+            item.Name = "ItemFor" + (campo ?? testo);
+            item.Size = new System.Drawing.Size(390, 24);
+            item.Text = testo;
+            item.TextSize = new System.Drawing.Size(120, 13);
+            return item;
+        }
+    }
+}
