@@ -33,6 +33,8 @@ namespace GestioneMezziDX
         {
             this.IsMdiContainer = true;
             this.Text = "Gestione mezzi Lannobex";
+            // the screen's size too, for displays whose window manager does not maximize
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
             this.WindowState = FormWindowState.Maximized;
             this.Load += (s, e) =>
             {

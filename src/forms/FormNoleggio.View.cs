@@ -231,7 +231,7 @@ namespace GestioneMezziDX.forms
             this.layoutControlItem7 = Campo(this.cmbEditCategoria, "idCategoria!", "Categoria", 0, 3);
             this.layoutControlItem8 = Campo(this.cmbEditSottoCategoria, "idSottoCategoria!", "Sottocategoria", 1, 3);
             this.layoutControlItem9 = Campo(this.cmbEditCantiere, "idCantiere!", "Cantiere", 0, 4);
-            this.layoutControlItem10 = Campo(this.textEditCosto21, "costoGiornaliero21", "Costo giornaliero (21 gg)", 0, 5);
+            this.layoutControlItem10 = Campo(this.textEditCosto21, "costoGiornaliero21", "Costo 21 gg", 0, 5);
             this.layoutControlItem11 = Campo(this.textEditCostoGiorno, "costoGiornaliero", "Costo giornaliero", 1, 5);
             this.layoutControlItem12 = Campo(this.dateEditInizio, "dataInizio", "Data inizio", 0, 6);
             this.layoutControlItem13 = Campo(this.dateEditFinePresunte, "dataFinePresunta", "Data fine presunta", 1, 6);

@@ -37,7 +37,7 @@ namespace DevExpress.XtraBars {
         public int LargeImageIndex { get; set; } = -1;
         public Guid CategoryGuid { get; set; }
         public StringAlignment TextAlignment { get; set; }
-        internal Ribbon.RibbonControlBase Ribbon { get; set; }
+        internal Ribbon.RibbonControl Ribbon { get; set; }
         public event ItemClickEventHandler ItemClick;
         public virtual void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
 
@@ -100,23 +100,21 @@ namespace DevExpress.XtraBars {
             set {
                 editValue = value is DBNull ? null : value;
                 syncing = true;
-                try { foreach (var h in Links.OfType<ToolStripControlHost>()) if (h.Control.Controls.Count > 1 && h.Control.Controls[1] is IEditValue ev) ev.EditValue = editValue; }
+                try { foreach (var h in Links.OfType<ToolStripControlHost>()) if (h.Control.Controls.Count > 1 && h.Control.Controls[1] is IEditCore ev) ev.Core.Set(editValue); }
                 finally { syncing = false; }
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        public event EventHandler EditValueChanged;
         protected override ToolStripItem NewLink(bool menu) {
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, BackColor = Color.Transparent };
             panel.Controls.Add(new Label { Text = Caption, AutoSize = true, Anchor = AnchorStyles.Left });
             var editor = (Edit ?? new RepositoryItemTextEdit()).CreateEditor();
             editor.Width = Width;
-            if (editor is IEditValue ev) {
-                ev.EditValue = editValue;
-                ev.EditValueChanged += (s, e) => { if (!syncing) EditValue = ev.EditValue; };
+            if (editor is IEditCore ev) {
+                ev.Core.Set(editValue);
+                ev.Core.Changed += (s, e) => { if (!syncing) EditValue = ev.Core.Value; };
             }
             panel.Controls.Add(editor);
-            return new ToolStripControlHost(panel) { AutoSize = true };
+            return new ToolStripControlHost(panel) { AutoSize = false, Size = panel.GetPreferredSize(Size.Empty) };
         }
     }
 }
@@ -132,12 +130,6 @@ namespace DevExpress.XtraBars.Ribbon {
         public ReduceOperationType Operation { get; set; }
     }
 
-    /// <summary>Common parts of the ribbon (the images its items use).</summary>
-    public class RibbonControlBase : UserControl {
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
-        internal Image ImageAt(int large, int small) => (large >= 0 ? ImageCollection.ImageAt(LargeImages, large) : null) ?? (small >= 0 ? ImageCollection.ImageAt(Images, small) : null);
-    }
 
     public class RibbonPageGroup : Component {
         bool visible = true;
@@ -160,7 +152,7 @@ namespace DevExpress.XtraBars.Ribbon {
     public class RibbonPageCollection : List<RibbonPage> { }
 
     /// <summary>One tab per page; each page shows its visible groups as captioned boxes of item buttons.</summary>
-    public class RibbonControl : RibbonControlBase, ISupportInitialize {
+    public class RibbonControl : UserControl, ISupportInitialize {
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         bool built;
         public RibbonControl() { Dock = DockStyle.Top; Height = 120; Controls.Add(tabs); }
@@ -172,6 +164,9 @@ namespace DevExpress.XtraBars.Ribbon {
         public RibbonStatusBar StatusBar { get; set; }
         public int MaxItemId { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
+        internal Image ImageAt(int large, int small) => (large >= 0 ? ImageCollection.ImageAt(LargeImages, large) : null) ?? (small >= 0 ? ImageCollection.ImageAt(Images, small) : null);
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnCreateControl() { base.OnCreateControl(); Build(); }
@@ -195,7 +190,7 @@ namespace DevExpress.XtraBars.Ribbon {
     }
 
     /// <summary>A strip at the bottom of the form showing its item links.</summary>
-    public class RibbonStatusBar : RibbonControlBase {
+    public class RibbonStatusBar : UserControl {
         readonly StatusStrip strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
         bool built;
         public RibbonStatusBar() { Dock = DockStyle.Bottom; Height = 26; Controls.Add(strip); }

@@ -85,13 +85,6 @@ namespace DevExpress.XtraEditors.Repository {
 }
 
 namespace DevExpress.XtraEditors {
-    /// <summary>What every editor here offers, so containers can reach them alike.</summary>
-    public interface IEditValue {
-        object EditValue { get; set; }
-        RepositoryItem ItemProperties { get; }
-        event EventHandler EditValueChanged;
-    }
-
     /// <summary>Shared bookkeeping of an editor: the value, the change events, the read-only switch.</summary>
     internal sealed class EditCore {
         readonly Control owner; readonly RepositoryItem item; readonly Action show; readonly Action<bool> setReadOnly;
@@ -123,10 +116,11 @@ namespace DevExpress.XtraEditors {
         }
         void Raise() { Changed?.Invoke(owner, EventArgs.Empty); item.RaiseEditValueChanged(owner); }
     }
+    /// <summary>Every editor here, so bar items and layouts reach their values and read-only state alike.</summary>
     internal interface IEditCore { EditCore Core { get; } }
 
-    public class TextEdit : TextBox, IEditValue, IEditCore {
-        internal readonly EditCore core;
+    public class TextEdit : TextBox, IEditCore {
+        readonly EditCore core;
         EditCore IEditCore.Core => core;
         public TextEdit() : this(null) { }
         internal TextEdit(RepositoryItemTextEdit p) {
@@ -135,7 +129,6 @@ namespace DevExpress.XtraEditors {
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
         }
         public RepositoryItemTextEdit Properties { get; }
-        RepositoryItem IEditValue.ItemProperties => Properties;
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
         public object MenuManager { get; set; }
@@ -162,7 +155,7 @@ namespace DevExpress.XtraEditors {
     }
 
     /// <summary>A date picker whose check box stands for a set date; unchecked means EditValue null.</summary>
-    public class DateEdit : DateTimePicker, IEditValue, IEditCore {
+    public class DateEdit : DateTimePicker, IEditCore {
         readonly EditCore core;
         EditCore IEditCore.Core => core;
         public DateEdit() : this(null) { }
@@ -176,7 +169,6 @@ namespace DevExpress.XtraEditors {
             if (core.Value is DateTime d && d >= MinDate && d <= MaxDate) { Value = d; Checked = true; } else Checked = false;
         }
         public RepositoryItemDateEdit Properties { get; }
-        RepositoryItem IEditValue.ItemProperties => Properties;
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
         public object MenuManager { get; set; }
@@ -184,7 +176,7 @@ namespace DevExpress.XtraEditors {
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); core?.FromUi(Checked ? (object)Value : null); }
     }
 
-    public class SpinEdit : NumericUpDown, IEditValue, IEditCore {
+    public class SpinEdit : NumericUpDown, IEditCore {
         readonly EditCore core;
         EditCore IEditCore.Core => core;
         public SpinEdit() : this(null) { }
@@ -202,7 +194,6 @@ namespace DevExpress.XtraEditors {
             } else Text = core.Value?.ToString() ?? "";
         }
         public RepositoryItemSpinEdit Properties { get; }
-        RepositoryItem IEditValue.ItemProperties => Properties;
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
         public object MenuManager { get; set; }
@@ -210,7 +201,7 @@ namespace DevExpress.XtraEditors {
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); core?.FromUi(Value); }
     }
 
-    public class CheckEdit : CheckBox, IEditValue, IEditCore {
+    public class CheckEdit : CheckBox, IEditCore {
         readonly EditCore core;
         EditCore IEditCore.Core => core;
         public CheckEdit() : this(null) { }
@@ -226,7 +217,6 @@ namespace DevExpress.XtraEditors {
         }
         protected override void OnCreateControl() { base.OnCreateControl(); if (Text.Length == 0) Text = Properties.Caption; ThreeState = Properties.AllowGrayed; }
         public RepositoryItemCheckEdit Properties { get; }
-        RepositoryItem IEditValue.ItemProperties => Properties;
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
         public object MenuManager { get; set; }
@@ -237,7 +227,7 @@ namespace DevExpress.XtraEditors {
     }
 
     /// <summary>A combo over Properties.Items; EditValue is the picked object (or the typed text).</summary>
-    public class ComboBoxEdit : ComboBox, IEditValue, IEditCore {
+    public class ComboBoxEdit : ComboBox, IEditCore {
         readonly EditCore core;
         EditCore IEditCore.Core => core;
         public ComboBoxEdit() : this(null) { }
@@ -259,7 +249,6 @@ namespace DevExpress.XtraEditors {
             if (i < 0 && DropDownStyle == ComboBoxStyle.DropDown) Text = core.Value?.ToString() ?? "";
         }
         public RepositoryItemComboBox Properties { get; }
-        RepositoryItem IEditValue.ItemProperties => Properties;
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
         public object MenuManager { get; set; }
@@ -272,7 +261,7 @@ namespace DevExpress.XtraEditors {
     }
 
     /// <summary>A drop-down list of Properties.DataSource rows; EditValue is the ValueMember of the picked row.</summary>
-    public class SearchLookUpEdit : ComboBox, IEditValue, IEditCore {
+    public class SearchLookUpEdit : ComboBox, IEditCore {
         readonly EditCore core;
         EditCore IEditCore.Core => core;
         public SearchLookUpEdit() : this(null) { }
@@ -300,7 +289,6 @@ namespace DevExpress.XtraEditors {
             base.OnDropDown(e);
         }
         public RepositoryItemSearchLookUpEdit Properties { get; }
-        RepositoryItem IEditValue.ItemProperties => Properties;
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
         public object MenuManager { get; set; }
