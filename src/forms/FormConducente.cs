@@ -112,8 +112,7 @@ namespace GestioneMezziDX.forms
         /// </summary>
         private void Campo(Control editor, string campo, string testo, int colonna, int riga)
         {
-            // an empty editor writes null (not DBNull, which a string or date field refuses)
-            editor.DataBindings.Add(new Binding("EditValue", this.conducente, campo, true) { DataSourceNullValue = null });
+            editor.DataBindings.Add(new Binding("EditValue", this.conducente, campo, true));
             editor.Name = campo;
             editor.Location = new System.Drawing.Point(colonna * 390 + 135, riga * 24 + 12);
             editor.Size = new System.Drawing.Size(250, 20);

@@ -277,8 +277,7 @@ namespace GestioneMezziDX.forms
         {
             DevExpress.XtraLayout.LayoutControlItem item = new DevExpress.XtraLayout.LayoutControlItem();
             if (campo != null)
-                // an empty editor writes null (not DBNull, which a reference or date field refuses)
-                editor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpCollectionNoleggio, campo, true) { DataSourceNullValue = null });
+                editor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpCollectionNoleggio, campo, true));
             editor.Location = new System.Drawing.Point(colonna * 390 + 135, riga * 24 + 12);
             editor.Size = new System.Drawing.Size(250, 20);
             editor.TabIndex = riga * 2 + colonna;

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Security;
 using System.Text;
@@ -19,6 +20,8 @@ namespace DevExpress.XtraGrid {
             if (View is ColumnView v) foreach (var r in rows) t.Add(shown.Select(c => { var x = GetCellValue(v, r, c); return x is byte[] || x is System.Drawing.Image ? "" : Format(c, x); }).ToArray());
             return t;
         }
+
+        internal float[] ShownWidths() { EnsureBuilt(); return shown.Select(c => (float)Math.Max(20, c.Width)).ToArray(); }
 
         public void ExportToCsv(string filePath) {
             string sep = CultureInfo.CurrentCulture.TextInfo.ListSeparator;
@@ -45,42 +48,29 @@ namespace DevExpress.XtraGrid {
                 ["xl/_rels/workbook.xml.rels"] = X + "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + R + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
                 ["xl/worksheets/sheet1.xml"] = X + "<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + sheet + "</sheetData></worksheet>",
             };
-            WriteZip(filePath, parts.ToDictionary(p => p.Key, p => Encoding.UTF8.GetBytes(p.Value)));
+            using (var z = new ZipArchive(File.Create(filePath), ZipArchiveMode.Create))
+                foreach (var p in parts) using (var w = new StreamWriter(z.CreateEntry(p.Key).Open(), new UTF8Encoding(false))) w.Write(p.Value);
         }
 
-        /// <summary>A zip archive of stored (uncompressed) entries.</summary>
-        static void WriteZip(string path, Dictionary<string, byte[]> entries) {
-            var crcTable = Enumerable.Range(0, 256).Select(n => { uint c = (uint)n; for (int k = 0; k < 8; k++) c = (c & 1) != 0 ? 0xEDB88320 ^ (c >> 1) : c >> 1; return c; }).ToArray();
-            using (var w = new BinaryWriter(File.Create(path))) {
-                var central = new MemoryStream(); var cw = new BinaryWriter(central);
-                foreach (var e in entries) {
-                    uint crc = 0xFFFFFFFF; foreach (var b in e.Value) crc = crcTable[(crc ^ b) & 0xFF] ^ (crc >> 8); crc ^= 0xFFFFFFFF;
-                    var name = Encoding.UTF8.GetBytes(e.Key); uint offset = (uint)w.BaseStream.Position;
-                    w.Write(0x04034b50u); w.Write((ushort)20); w.Write((ushort)0); w.Write((ushort)0); w.Write(0u); w.Write(crc);
-                    w.Write((uint)e.Value.Length); w.Write((uint)e.Value.Length); w.Write((ushort)name.Length); w.Write((ushort)0); w.Write(name); w.Write(e.Value);
-                    cw.Write(0x02014b50u); cw.Write((ushort)20); cw.Write((ushort)20); cw.Write((ushort)0); cw.Write((ushort)0); cw.Write(0u); cw.Write(crc);
-                    cw.Write((uint)e.Value.Length); cw.Write((uint)e.Value.Length); cw.Write((ushort)name.Length); cw.Write((ushort)0); cw.Write((ushort)0);
-                    cw.Write((ushort)0); cw.Write((ushort)0); cw.Write(0u); cw.Write(offset); cw.Write(name);
-                }
-                uint start = (uint)w.BaseStream.Position; w.Write(central.ToArray());
-                w.Write(0x06054b50u); w.Write((ushort)0); w.Write((ushort)0); w.Write((ushort)entries.Count); w.Write((ushort)entries.Count);
-                w.Write((uint)central.Length); w.Write(start); w.Write((ushort)0);
-            }
-        }
-
-        /// <summary>A landscape A4 PDF listing the rows as a text table (Helvetica), as many pages as needed.</summary>
+        /// <summary>A landscape A4 PDF listing the rows as a text table (Helvetica; long texts wrap in their column), as many pages as needed.</summary>
         public void ExportToPdf(string filePath) {
             var t = GetShownTable(); int cols = Math.Max(1, t[0].Length);
-            const float W = 842, H = 595, M = 30, LH = 12, FS = 8;
-            float cw = (W - 2 * M) / cols; int perPage = (int)((H - 2 * M) / LH) - 1, maxChars = Math.Max(1, (int)(cw / (FS * 0.5f)));
-            string Esc(string s) => (s.Length > maxChars ? s.Substring(0, maxChars - 1) + "." : s).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)").Replace("\r", " ").Replace("\n", " ");
+            const float W = 842, H = 595, M = 30, LH = 10, FS = 8;
+            float cw = (W - 2 * M) / cols; int n = Math.Max(1, (int)(cw / (FS * 0.6f)) - 1);
+            string Esc(string s) => s.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)").Replace("\r", " ").Replace("\n", " ");
+            IEnumerable<string[]> Wrap(string[] r) {
+                var parts = r.Select(c => Enumerable.Range(0, Math.Max(1, (c.Length + n - 1) / n)).Select(k => c.Substring(k * n, Math.Min(n, c.Length - k * n))).ToArray()).ToArray();
+                return Enumerable.Range(0, parts.Max(p => p.Length)).Select(k => parts.Select(p => k < p.Length ? p[k] : "").ToArray());
+            }
+            var head = Wrap(t[0]).ToList(); var body = t.Skip(1).SelectMany(Wrap).ToList();
+            int perPage = Math.Max(1, (int)((H - 2 * M) / LH) - head.Count - 1);
             var pages = new List<string>();
-            for (int start = 1; start < t.Count || pages.Count == 0; start += perPage) {
+            for (int start = 0; start < body.Count || pages.Count == 0; start += perPage) {
                 var sb = new StringBuilder("BT /F1 " + FS + " Tf\n");
-                var lines = new[] { t[0] }.Concat(t.Skip(start).Take(perPage)).ToList();
+                var lines = head.Concat(body.Skip(start).Take(perPage)).ToList();
                 for (int i = 0; i < lines.Count; i++)
                     for (int j = 0; j < lines[i].Length; j++)
-                        sb.Append(string.Format(CultureInfo.InvariantCulture, "1 0 0 1 {0:0.##} {1:0.##} Tm ({2}) Tj\n", M + j * cw, H - M - (i + 1) * LH, Esc(lines[i][j])));
+                        if (lines[i][j].Length > 0) sb.Append(string.Format(CultureInfo.InvariantCulture, "1 0 0 1 {0:0.##} {1:0.##} Tm ({2}) Tj\n", M + j * cw, H - M - (i + 1) * LH, Esc(lines[i][j])));
                 pages.Add(sb.Append("ET").ToString());
             }
             var enc = Encoding.GetEncoding(28591); var objs = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>" };

@@ -7,7 +7,6 @@ namespace DevExpress.Utils {
     public enum DefaultBoolean { True, False, Default }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum HorzAlignment { Default, Near, Center, Far }
 
     /// <summary>How a value is shown: FormatString applied through string.Format when FormatType is set.</summary>
     public class FormatInfo {
@@ -20,7 +19,7 @@ namespace DevExpress.Utils {
         }
     }
     public class AppearanceOptions { public bool UseBackColor { get; set; } public bool UseFont { get; set; } public bool UseForeColor { get; set; } public bool UseTextOptions { get; set; } }
-    public class TextOptions { public WordWrap WordWrap { get; set; } public HorzAlignment HAlignment { get; set; } }
+    public class TextOptions { public WordWrap WordWrap { get; set; } }
     public class AppearanceObject {
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }

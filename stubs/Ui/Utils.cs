@@ -39,11 +39,8 @@ namespace DevExpress.Utils {
 }
 
 namespace DevExpress.LookAndFeel {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
     public class UserLookAndFeel {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public string SkinName { get; set; } = "";
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
     }
 }
 

@@ -105,16 +105,19 @@ namespace DevExpress.XtraBars {
             }
         }
         protected override ToolStripItem NewLink(bool menu) {
-            var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, BackColor = Color.Transparent };
-            panel.Controls.Add(new Label { Text = Caption, AutoSize = true, Anchor = AnchorStyles.Left });
+            // The font is fixed so the sizes measured here hold once the tool strip hosts the panel.
+            var panel = new FlowLayoutPanel { WrapContents = false, BackColor = Color.Transparent, Font = Control.DefaultFont };
+            var label = new Label { Text = Caption, AutoSize = true, Anchor = AnchorStyles.Left };
             var editor = (Edit ?? new RepositoryItemTextEdit()).CreateEditor();
+            panel.Controls.Add(label);
             editor.Width = Width;
+            panel.Size = new Size(label.PreferredWidth + Width + 16, Math.Max(editor.Height, label.PreferredHeight) + 8);
             if (editor is IEditCore ev) {
                 ev.Core.Set(editValue);
                 ev.Core.Changed += (s, e) => { if (!syncing) EditValue = ev.Core.Value; };
             }
             panel.Controls.Add(editor);
-            return new ToolStripControlHost(panel) { AutoSize = false, Size = panel.GetPreferredSize(Size.Empty) };
+            return new ToolStripControlHost(panel) { AutoSize = false, Size = panel.Size };
         }
     }
 }
@@ -137,7 +140,6 @@ namespace DevExpress.XtraBars.Ribbon {
         public string Text { get; set; } = "";
         public string Name { get; set; }
         public bool AllowTextClipping { get; set; }
-        public bool ShowCaptionButton { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Visible { get => visible; set { visible = value; if (Box != null) Box.Visible = value; } }
     }
@@ -145,7 +147,6 @@ namespace DevExpress.XtraBars.Ribbon {
     public class RibbonPage : Component {
         public string Text { get; set; } = "";
         public string Name { get; set; }
-        public bool Visible { get; set; } = true;
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
         public List<ReduceOperation> ReduceOperations { get; } = new List<ReduceOperation>();
     }
@@ -172,7 +173,7 @@ namespace DevExpress.XtraBars.Ribbon {
         protected override void OnCreateControl() { base.OnCreateControl(); Build(); }
         void Build() {
             if (built) return; built = true;
-            foreach (var page in Pages.Where(p => p.Visible)) {
+            foreach (var page in Pages) {
                 var tab = new TabPage(page.Text);
                 var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
                 foreach (var g in page.Groups) {
@@ -218,7 +219,6 @@ namespace DevExpress.XtraBars.Ribbon {
             }
             menu.Show(screenPoint);
         }
-        public void Hide() => menu?.Close();
     }
 
     public class RibbonForm : Form {

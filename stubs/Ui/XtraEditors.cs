@@ -12,12 +12,11 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls {
-    public enum ButtonPredefines { Combo, Ellipsis, Glyph, DropDown }
+    public enum ButtonPredefines { Combo }
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum PopupBorderStyles { Default, NoBorder, Simple, Flat, Style3D }
-    public class EditorButton { public EditorButton() { } public EditorButton(ButtonPredefines kind) { Kind = kind; } public ButtonPredefines Kind { get; set; } }
+    public class EditorButton { public EditorButton() { } public EditorButton(ButtonPredefines kind) { Kind = kind; } public ButtonPredefines Kind { get; } }
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton> {
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
@@ -35,7 +34,7 @@ namespace DevExpress.XtraEditors.Controls {
 
 namespace DevExpress.XtraEditors.Mask {
     public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Simple }
-    public class MaskProperties { public string EditMask { get; set; } public MaskType MaskType { get; set; } public bool UseMaskAsDisplayFormat { get; set; } }
+    public class MaskProperties { public string EditMask { get; set; } public MaskType MaskType { get; set; } }
 }
 
 namespace DevExpress.XtraEditors.Repository {
@@ -77,9 +76,7 @@ namespace DevExpress.XtraEditors.Repository {
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
-        public string NullText { get; set; } = "";
         public object View { get; set; }
-        public PopupBorderStyles PopupBorderStyle { get; set; }
         public override Control CreateEditor() => new SearchLookUpEdit(this);
     }
 }
@@ -162,10 +159,10 @@ namespace DevExpress.XtraEditors {
         internal DateEdit(RepositoryItemDateEdit p) {
             Properties = p ?? new RepositoryItemDateEdit();
             Format = DateTimePickerFormat.Short; ShowCheckBox = true; Checked = false;
-            core = new EditCore(this, Properties, Show, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
+            core = new EditCore(this, Properties, ShowValue, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
         }
-        void Show() {
+        void ShowValue() {
             if (core.Value is DateTime d && d >= MinDate && d <= MaxDate) { Value = d; Checked = true; } else Checked = false;
         }
         public RepositoryItemDateEdit Properties { get; }
@@ -183,10 +180,10 @@ namespace DevExpress.XtraEditors {
         internal SpinEdit(RepositoryItemSpinEdit p) {
             Properties = p ?? new RepositoryItemSpinEdit();
             Minimum = -1000000000000m; Maximum = 1000000000000m;
-            core = new EditCore(this, Properties, Show, ro => ReadOnly = ro);
+            core = new EditCore(this, Properties, ShowValue, ro => ReadOnly = ro);
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
         }
-        void Show() {
+        void ShowValue() {
             if (core.Value is IConvertible c && !(core.Value is string)) {
                 decimal d = Convert.ToDecimal(c);
                 DecimalPlaces = d == decimal.Truncate(d) ? 0 : 2;
@@ -207,11 +204,11 @@ namespace DevExpress.XtraEditors {
         public CheckEdit() : this(null) { }
         internal CheckEdit(RepositoryItemCheckEdit p) {
             Properties = p ?? new RepositoryItemCheckEdit();
-            core = new EditCore(this, Properties, Show, ro => AutoCheck = !ro);
+            core = new EditCore(this, Properties, ShowValue, ro => AutoCheck = !ro);
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
             if (p != null) Text = p.Caption;
         }
-        void Show() {
+        void ShowValue() {
             ThreeState = Properties.AllowGrayed;
             CheckState = core.Value is bool b ? (b ? CheckState.Checked : CheckState.Unchecked) : Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
         }
@@ -233,16 +230,16 @@ namespace DevExpress.XtraEditors {
         public ComboBoxEdit() : this(null) { }
         internal ComboBoxEdit(RepositoryItemComboBox p) {
             Properties = p ?? new RepositoryItemComboBox();
-            core = new EditCore(this, Properties, Show, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
+            core = new EditCore(this, Properties, ShowValue, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
             Properties.Items.CollectionChanged += (s, e) => Fill();
             Fill();
         }
         void Fill() {
             core.Syncing = true;
-            try { Items.Clear(); Items.AddRange(Properties.Items.ToArray()); Show(); } finally { core.Syncing = false; }
+            try { Items.Clear(); Items.AddRange(Properties.Items.ToArray()); ShowValue(); } finally { core.Syncing = false; }
         }
-        void Show() {
+        void ShowValue() {
             DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             int i = core.Value == null ? -1 : Items.IndexOf(core.Value);
             SelectedIndex = i;
@@ -268,7 +265,7 @@ namespace DevExpress.XtraEditors {
         internal SearchLookUpEdit(RepositoryItemSearchLookUpEdit p) {
             Properties = p ?? new RepositoryItemSearchLookUpEdit();
             DropDownStyle = ComboBoxStyle.DropDownList;
-            core = new EditCore(this, Properties, Show, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
+            core = new EditCore(this, Properties, ShowValue, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
         }
         object KeyOf(object row) => string.IsNullOrEmpty(Properties.ValueMember) ? row : TypeDescriptor.GetProperties(row)[Properties.ValueMember]?.GetValue(row);
@@ -277,7 +274,7 @@ namespace DevExpress.XtraEditors {
             Items.Clear();
             if (Properties.DataSource is IEnumerable rows) foreach (var r in rows) Items.Add(r);
         }
-        void Show() {
+        void ShowValue() {
             Fill();
             int i = -1;
             for (int k = 0; k < Items.Count && core.Value != null; k++) if (Equals(KeyOf(Items[k]), core.Value)) { i = k; break; }
@@ -302,8 +299,6 @@ namespace DevExpress.XtraEditors {
     public class PanelControl : Panel, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     public class GroupControl : GroupBox, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     public class SimpleButton : Button { }
-    public class XtraForm : Form { }
-    public class XtraUserControl : UserControl { }
 
     public static class XtraMessageBox {
         public static DialogResult Show(string text) => MessageBox.Show(text);

@@ -114,7 +114,7 @@ namespace DevExpress.XtraLayout {
             } else if (item is TabbedControlGroup t) {
                 var pages = t.TabPages.OfType<LayoutControlGroup>().ToList();
                 foreach (var p in pages) foreach (var i in p.Items) Arrange(i, false);
-                var bounds = Bounds(t.ControlItems);
+                var bounds = AreaOf(t.ControlItems);
                 if (bounds.IsEmpty) return;
                 var tabs = new TabControl { Location = new Point(bounds.Left - 5, bounds.Top - 30), Size = new Size(bounds.Width + 10, 26) };
                 foreach (var p in pages) tabs.TabPages.Add(p.Text);
@@ -128,7 +128,7 @@ namespace DevExpress.XtraLayout {
         }
         void Show(Control c, bool visible) { c.Visible = visible; if (captions.TryGetValue(c, out var l)) l.Visible = visible; }
         /// <summary>The area of the items' controls and captions.</summary>
-        Rectangle Bounds(IEnumerable<LayoutControlItem> items) {
+        Rectangle AreaOf(IEnumerable<LayoutControlItem> items) {
             var r = Rectangle.Empty;
             foreach (var i in items.Where(i => !HiddenItems.Contains(i))) {
                 var b = i.Control.Bounds;
@@ -138,7 +138,7 @@ namespace DevExpress.XtraLayout {
             return r;
         }
         void Frame(string text, IEnumerable<LayoutControlItem> items, int top) {
-            var r = Bounds(items);
+            var r = AreaOf(items);
             if (r.IsEmpty) return;
             var box = new GroupBox { Text = text, Bounds = Rectangle.FromLTRB(r.Left - 6, r.Top - top, r.Right + 6, r.Bottom + 6) };
             Controls.Add(box);

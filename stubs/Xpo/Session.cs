@@ -23,7 +23,7 @@ namespace DevExpress.Xpo
 
     /// <summary>Base of the persistent classes: change notification, save, delete, association collections.</summary>
     [TypeDescriptionProvider(typeof(XPTypeDescriptionProvider))]
-    public abstract class XPLiteObject
+    public abstract class XPLiteObject : IEditableObject
     {
         readonly Session session;
         internal bool loading, deleted;
@@ -41,6 +41,10 @@ namespace DevExpress.Xpo
         [Browsable(false)] public bool IsDeleted { get { return deleted; } }
         public event ObjectChangeEventHandler Changed;
         public virtual void AfterConstruction() { }
+        // Edits go straight to the object; being editable lets bound editors refresh when it changes (ListChanged ItemChanged).
+        void IEditableObject.BeginEdit() { }
+        void IEditableObject.EndEdit() { }
+        void IEditableObject.CancelEdit() { }
 
         protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
         {

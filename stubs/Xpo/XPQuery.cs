@@ -108,9 +108,11 @@ namespace DevExpress.Xpo
             var t = Expression.Variable(lifted.Type);
             return Expression.Block(rt, new[] { t }, Expression.Assign(t, lifted), Expression.Condition(IsNull(t), Null(rt), f(t), rt));
         }
-        static Expression Member(Expression e)
+        /// <summary>Only a stored member (read from the row) is unset at MinValue; a value the caller passes stays as it is.</summary>
+        static Expression Member(Expression e, Expression original)
         {
-            if (e.Type != typeof(DateTime)) return Lifted(e);
+            while (original is MemberExpression) original = ((MemberExpression)original).Expression;
+            if (e.Type != typeof(DateTime) || !(original is ParameterExpression)) return Lifted(e);
             var t = Expression.Variable(typeof(DateTime));
             return Expression.Block(typeof(DateTime?), new[] { t }, Expression.Assign(t, e),
                 Expression.Condition(Expression.Equal(t, Expression.Constant(DateTime.MinValue)), Null(typeof(DateTime?)), Expression.Convert(t, typeof(DateTime?))));
@@ -119,7 +121,7 @@ namespace DevExpress.Xpo
         {
             var m = e as MemberExpression;
             if (m != null)
-                return m.Expression == null ? Member(m) : Guard(L(m.Expression), Lift(m.Type), t => Member(Expression.MakeMemberAccess(Unlift(t, m.Expression.Type), m.Member)));
+                return m.Expression == null ? Member(m, m) : Guard(L(m.Expression), Lift(m.Type), t => Member(Expression.MakeMemberAccess(Unlift(t, m.Expression.Type), m.Member), m));
             var u = e as UnaryExpression;
             if (u != null && (u.NodeType == ExpressionType.Convert || u.NodeType == ExpressionType.ConvertChecked))
             {

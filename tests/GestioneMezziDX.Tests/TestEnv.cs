@@ -45,6 +45,13 @@ static class TestEnv
     /// <summary>A handler that answers a message box (or closes a window) with that result.</summary>
     public static Action<Form> Answer(DialogResult r) { return f => f.DialogResult = r; }
 
+    /// <summary>The message a message box shows (Mono keeps it in the box's msgbox_text field).</summary>
+    public static string Message(Form box)
+    {
+        var fi = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        return fi == null ? null : (string)fi.GetValue(box);
+    }
+
     /// <summary>True when every queued handler has run.</summary>
     public static bool AllAnswered { get { return handlers.Count == 0; } }
 
