@@ -141,10 +141,11 @@ public class DeadlineTests : IDisposable
     public void ChecksComeFromTheKindAndFromAChosenMaintenanceAndAreSavedWithTheirOutcomes()
     {
         string[] kindChecks = null;
+        string warned = null;
         NewFromVehicleList(revisione, f => {
             Click(f, "barButtonItemControlli");
             kindChecks = Checks(f).Select(c => c.controllo + c.esito).ToArray();
-            Dialogs(Ok);
+            Dialogs(d => { warned = TestEnv.Message(d); Ok(d); });
             Click(f, "barButtonItemAddManutenzione");
             F<BarEditItem>(f, "barEditItemManutezione").EditValue = ((IEnumerable)F<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(f, "repositoryItemComboBoxManutenzione").Items).Cast<Manutenzione>().Single(m => m.manutenzione == "Luci");
             Click(f, "barButtonItemAddManutenzione");
@@ -152,6 +153,7 @@ public class DeadlineTests : IDisposable
             Click(f, "barButtonItemSalvaChiudi");
         });
         Assert.Equal(new[] { "PastiglieTrue", "DischiTrue" }, kindChecks);
+        Assert.Equal("Attenzione selezionare una manutenzione", warned);
         var saved = Fresh().Query<ScadenzaMezzo>().Single();
         Assert.Equal(new[] { "DischiFalse", "FariFalse", "PastiglieTrue" }, saved.EsitoScadenzaMezzoControllos.Select(c => c.controllo + c.esito).OrderBy(c => c));
     }
@@ -167,6 +169,7 @@ public class DeadlineTests : IDisposable
             Click(f, "barButtonItemSalvaChiudi");
         });
         Assert.Equal("Scheda officina", preview.Text);
+        Assert.Single(preview.Controls[0].Controls.OfType<PictureBox>());
         preview.Dispose();
     }
 

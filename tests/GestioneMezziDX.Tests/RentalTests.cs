@@ -26,6 +26,7 @@ public class RentalTests : IDisposable
         new Cantiere(u) { codice = 7, cantiere = "Ponte" };
         new Cantiere(u) { codice = 8, cantiere = "Diga" };
         new TbProprietarioNoleggio(u) { nome = "NOLO" };
+        u.CommitChanges();
     }
     public void Dispose()
     {
@@ -55,11 +56,11 @@ public class RentalTests : IDisposable
     {
         Noleggio n = null;
         Exception failed = null;
-        TestEnv.OnDialogs(new Action<Form>[] { f => {
+        TestEnv.OnDialogs(new Action<Form>[] { TestEnv.Later(f => {
             try { n = F<Noleggio>(f, "noleggio"); drive((FormNoleggio)f); }
             catch (Exception e) { failed = e; }
             if (f.Visible) f.Close();
-        } }.Concat(answers).ToArray());
+        }) }.Concat(answers).ToArray());
         Click(Open(TipoGiglia.Noleggio), "barButtonItemNuovo");
         if (failed != null) throw new Exception("in the rental window", failed);
         Assert.True(TestEnv.AllAnswered);
@@ -82,7 +83,7 @@ public class RentalTests : IDisposable
     [Fact]
     public void NewRentalOfAnOwnVehicleCopiesItLocksItsDataAndMovesTheVehicleToTheSite()
     {
-        var m = new Mezzo(u) { codice = "M1", descrizione = "Gru", telaio = "T1", matricola = "S1", targa = "AB123", costoGiornaliero = 40m,
+        var m = new Mezzo(u) { codice = "M1", descrizione = "Gru", telaio = "T1", matricola = "S1", targa = "AB123", costoGiornaliero = 40m, userIns = GestioneMezziDX.util.Util.getUtente(u, "admin"),
             idCategoria = new TbCategoriaMezzo(u) { categoria = "Sollevamento" }, idSottoCategoria = u.GetObjectByKey<TbSottoCategoria>(99) };
         new Mezzo(u) { codice = "M2" };
         var n = New(f => {
@@ -105,6 +106,167 @@ public class RentalTests : IDisposable
         Assert.Equal("Ponte", Stored(n.id).idCantiere.cantiere);
         Assert.Equal("M1", Stored(n.id).codice);
         Assert.Equal("Ponte", new UnitOfWork().GetObjectByKey<Mezzo>(m.id).idCantiere.cantiere);
+    }
+
+    [Fact]
+    public void NewHiredRentalIsTypedWithItsCompanySavedAndJoinsTheList()
+    {
+        var n = New(f => {
+            Type(f, "textEditCodice", "N1");
+            Type(f, "textEditDescrizione", "Escavatore");
+            Type(f, "textEditTarga", "ZZ999");
+            Pick(f, "comboBoxEditSocieta", "NOLO");
+            Pick(f, "cmbEditCantiere", "8 - Diga");
+            Type(f, "textEditCostoGiorno", "50");
+            Click(f, "barButtonItemSave");
+            Assert.True(f.Visible);
+            Assert.False(F<bool>(f, "bModificato"));
+            Click(f, "barButtonItemCancel");
+            Assert.False(f.Visible);
+        });
+        Assert.Empty(said);
+        Assert.Single(ListTests.Rows(list), n);
+        var s = Stored(n.id);
+        Assert.Equal(new object[] { "N1", "Escavatore", "ZZ999", "NOLO", "Diga", 50m },
+            new object[] { s.codice, s.descrizione, s.targa, s.idProprietario.nome, s.idCantiere.cantiere, s.costoGiornaliero });
+    }
+
+    [Fact]
+    public void SavingChecksTheSiteThenTheRentalCompanyAndKeepsTheWindowOpen()
+    {
+        New(f => {
+            Type(f, "textEditCodice", "N1");
+            Click(f, "barButtonItemSalvaChiudi");
+            Pick(f, "cmbEditCantiere", "7 - Ponte");
+            Click(f, "barButtonItemSave");
+            Assert.True(f.Visible);
+            Assert.True(F<bool>(f, "bModificato"));
+            Pick(f, "comboBoxEditSocieta", "NOLO");
+            Click(f, "barButtonItemSalvaChiudi");
+            Assert.False(f.Visible);
+        }, Say(), Say());
+        Assert.Equal(new[] { "Attenzione nessun cantiere selezionato!", "Attenzione nessuna società di noleggio selezionata!" }, said);
+    }
+
+    [Fact]
+    public void CostTotalIsTheDailyCostTimesWholeDaysUpToTheEndOrNow()
+    {
+        DateTime start = new DateTime(2024, 3, 1, 8, 0, 0);
+        New(f => {
+            Func<string> total = () => (string)F<TextEdit>(f, "textEditCostoTotale").EditValue;
+            Date(f, "dateEditInizio", start);
+            Date(f, "dateEditFine", start.AddDays(10).AddHours(6));
+            Assert.Equal(0m.ToString("c2"), total());
+            Type(f, "textEditCostoGiorno", "50");
+            Assert.Equal(500m.ToString("c2"), total());
+            Date(f, "dateEditFine", null);
+            Assert.Equal((50m * (DateTime.Now - start).Days).ToString("c2"), total());
+            Date(f, "dateEditFine", start.AddDays(-2));
+            Assert.Equal((-100m).ToString("c2"), total());
+            Type(f, "textEditCosto21", "300");
+            F<Control>(f, "textEditDescrizione").Focus();
+            Assert.Equal(210m, F<Noleggio>(f, "noleggio").costoGiornaliero);
+            Assert.Equal((-420m).ToString("c2"), total());
+        });
+    }
+
+    [Fact]
+    public void CancelWithChangesAsksAndDiscardsThem()
+    {
+        var n = New(f => {
+            Type(f, "textEditCodice", "N1");
+            Type(f, "textEditDescrizione", "Gru");
+            Click(f, "barButtonItemCancel");
+            Assert.True(f.Visible);
+            Click(f, "barButtonItemCancel");
+            Assert.False(f.Visible);
+        }, Say(DialogResult.No), Say(DialogResult.Yes));
+        Assert.Equal(2, said.Count(t => t == "Attenzione uscire senza salvare?"));
+        Assert.Null(n.codice);
+        Assert.Null(Stored(n.id).codice);
+    }
+
+    [Fact]
+    public void ExistingRentalIsReadOnlyUntilUnlockedThenEditsAreStampedAndSaved()
+    {
+        var r = Rental("R1", Owner("NOLO"));
+        var f = Edit();
+        Type(f, "textEditCodice", "X");
+        Assert.Equal("R1", F<TextEdit>(f, "textEditCodice").Text);
+        Assert.Equal("R1", r.codice);
+        Click(f, "barButtonItemSblocca");
+        DateTime before = DateTime.Now;
+        Type(f, "textEditDescrizione", "Gru grande");
+        Pick(f, "cmbEditCantiere", "8 - Diga");
+        var n = F<Noleggio>(f, "noleggio");
+        Assert.Equal("admin", n.userMod.nome);
+        Assert.True(n.dataMod >= before);
+        Click(f, "barButtonItemSave");
+        var s = Stored(r.id);
+        Assert.Equal(new object[] { "Gru grande", "Diga", "admin" }, new object[] { s.descrizione, s.idCantiere.cantiere, s.userMod.nome });
+        Assert.Empty(said);
+    }
+
+    [Fact]
+    public void ChangingTheSiteOfAnOwnVehiclesRentalAsksWhetherToMoveTheVehicle()
+    {
+        var m = new Mezzo(u) { codice = "M1", costoGiornaliero = 40m, idCantiere = Site(7), userIns = GestioneMezziDX.util.Util.getUtente(u, "admin") };
+        var r = Rental("M1", Owner("LANNOBEX"));
+        var f = Edit();
+        Assert.False(F<Control>(f, "textEditCodice").Enabled);
+        Click(f, "barButtonItemSblocca");
+        Pick(f, "cmbEditCantiere", "8 - Diga");
+        TestEnv.OnDialogs(Say(DialogResult.No));
+        Click(f, "barButtonItemSave");
+        Assert.Equal(new[] { "Aggiorno il cantiere corrente del mezzo?" }, said);
+        Assert.Equal("Diga", Stored(r.id).idCantiere.cantiere);
+        Assert.Equal("Ponte", new UnitOfWork().GetObjectByKey<Mezzo>(m.id).idCantiere.cantiere);
+    }
+
+    [Fact]
+    public void DeleteAsksThenRemovesTheRental()
+    {
+        var r = Rental("R1", Owner("NOLO"));
+        var f = Edit();
+        TestEnv.OnDialogs(Say(DialogResult.No), Say(DialogResult.Yes));
+        Click(f, "btElimina");
+        Assert.True(f.Visible);
+        Click(f, "btElimina");
+        Assert.False(f.Visible);
+        Assert.Equal(2, said.Count);
+        Assert.Null(Stored(r.id));
+        Assert.Empty(ListTests.Rows(list));
+    }
+
+    [Fact]
+    public void DriverDialogShowsEditsAndSavesStampedOrDiscards()
+    {
+        var d = new Conducente(u) { nome = "Mario", cognome = "Rossi", numeroPatente = "P1", dataScadenzaPatente = new DateTime(2030, 1, 1), nCQC = "C1", flgAttivo = true };
+        Open(TipoGiglia.Conducente);
+        Action<Action<Form>> open = drive => {
+            TestEnv.OnDialogs(TestEnv.Later(drive));
+            ListTests.View(list).FocusedRowHandle = 0;
+            typeof(GridForm).GetMethod("gridConducente_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { ListTests.View(list), EventArgs.Empty });
+            Assert.True(TestEnv.AllAnswered);
+        };
+        Func<Form, string, Control> ed = (f, field) => f.Controls.Find(field, true).Single();
+        DateTime before = DateTime.Now;
+        open(f => {
+            Assert.Equal(new object[] { "Mario", "Rossi", "P1", "C1", new DateTime(2030, 1, 1), true },
+                new[] { "nome", "cognome", "numeroPatente", "nCQC", "dataScadenzaPatente", "flgAttivo" }.Select(x => ((dynamic)ed(f, x)).EditValue).Cast<object>().ToArray());
+            ed(f, "nome").Focus(); ed(f, "nome").Text = "Luigi";
+            ((CheckEdit)ed(f, "flgAttivo")).Focus(); ((CheckEdit)ed(f, "flgAttivo")).Checked = false;
+            Click(f, "barButtonItemSave");
+        });
+        var s = new UnitOfWork().GetObjectByKey<Conducente>(d.id);
+        Assert.Equal(new object[] { "Luigi", false, "admin", true }, new object[] { s.nome, s.flgAttivo, s.userMod.nome, s.dataMod >= before });
+        open(f => {
+            ed(f, "cognome").Focus(); ed(f, "cognome").Text = "Verdi";
+            ed(f, "nome").Focus();
+            Click(f, "barButtonItemCancel");
+        });
+        Assert.Equal("Rossi", ((Conducente)ListTests.Rows(list)[0]).cognome);
+        Assert.Equal("Rossi", new UnitOfWork().GetObjectByKey<Conducente>(d.id).cognome);
     }
 
     static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }

@@ -52,6 +52,10 @@ static class TestEnv
         return fi == null ? null : (string)fi.GetValue(box);
     }
 
+    /// <summary>Runs a handler after the timer tick that found its window, so the dialogs it opens in turn
+    /// (a message box on Salva) reach the next handlers: Mono's timer does not tick again inside its own tick.</summary>
+    public static Action<Form> Later(Action<Form> a) { return f => f.BeginInvoke(new Action(() => a(f))); }
+
     /// <summary>True when every queued handler has run.</summary>
     public static bool AllAnswered { get { return handlers.Count == 0; } }
 
