@@ -45,9 +45,6 @@ public class DeadlineTests : IDisposable
     static void Click(object form, string item) { F<BarItem>(form, item).PerformClick(); }
     static ScadenzaModule Module(Form f) { return F<ScadenzaModule>(f, "scadenzaModule1"); }
     static EsitoScadenzaMezzoControllo[] Checks(Form f) { return ((IEnumerable)F<DevExpress.XtraGrid.GridControl>(Module(f), "gridControlControlli").DataSource).Cast<EsitoScadenzaMezzoControllo>().ToArray(); }
-    /// <summary>TestEnv.OnDialogs, each handler run after the timer tick that found its window (Mono does not re-enter a busy
-    /// timer, so a window a handler opens would otherwise go unanswered).</summary>
-    static void Dialogs(params Action<Form>[] hs) { TestEnv.OnDialogs(hs.Select(h => (Action<Form>)(f => f.BeginInvoke((Action)(() => h(f))))).ToArray()); }
     static UnitOfWork Fresh() { return new UnitOfWork(); }
     static Action<Form> Yes = TestEnv.Answer(DialogResult.Yes), No = TestEnv.Answer(DialogResult.No), Ok = TestEnv.Answer(DialogResult.OK);
 
@@ -57,7 +54,7 @@ public class DeadlineTests : IDisposable
         var g = ListTests.Open(ref main, TipoGiglia.Mezzo, "admin");
         ListTests.View(g).FocusedRowHandle = 0;
         F<BarEditItem>(g, "barEditItemManutenzione").EditValue = F<UnitOfWork>(g, "unitOfWork1").GetObjectByKey<Scadenza>(kind.id);
-        Dialogs(dialogs);
+        TestEnv.OnDialogs(dialogs);
         Click(g, "barButtonItemNuovaManutenzione");
         Assert.True(TestEnv.AllAnswered);
         return g;
@@ -74,7 +71,7 @@ public class DeadlineTests : IDisposable
         using (var f = new FormScadenzaMezzo(u, "admin"))
         {
             f.editScadenza(sm);
-            Dialogs(answers);
+            TestEnv.OnDialogs(answers);
             Click(f, "barButtonItemSave");
             Assert.True(TestEnv.AllAnswered);
         }
@@ -105,10 +102,10 @@ public class DeadlineTests : IDisposable
         int closedAfterNo = -1;
         NewFromVehicleList(tagliando, f => {
             F<DevExpress.XtraEditors.MemoEdit>(Module(f), "memoEditNote").EditValue = "x";
-            Dialogs(No);
+            TestEnv.OnDialogs(No);
             Click(f, "barButtonItemCancel");
             closedAfterNo = f.Visible ? 0 : 1;
-            Dialogs(Yes);
+            TestEnv.OnDialogs(Yes);
             Click(f, "barButtonItemCancel");
         });
         Assert.Equal(0, closedAfterNo);
@@ -125,11 +122,11 @@ public class DeadlineTests : IDisposable
         var g = ListTests.Open(ref main, TipoGiglia.Notifica, "admin");
         ListTests.View(g).FocusedRowHandle = 0;
         string[] shown = null;
-        Dialogs(f => {
+        TestEnv.OnDialogs(f => {
             shown = Checks(f).Select(c => c.controllo + c.esito).ToArray();
-            Dialogs(No);
+            TestEnv.OnDialogs(No);
             Click(f, "barButtonItemRemove");
-            Dialogs(Yes);
+            TestEnv.OnDialogs(Yes);
             Click(f, "barButtonItemRemove");
         });
         g.GetType().GetMethod("gridNotifica_DoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(g, new object[] { ListTests.View(g), EventArgs.Empty });
@@ -145,7 +142,7 @@ public class DeadlineTests : IDisposable
         NewFromVehicleList(revisione, f => {
             Click(f, "barButtonItemControlli");
             kindChecks = Checks(f).Select(c => c.controllo + c.esito).ToArray();
-            Dialogs(d => { warned = TestEnv.Message(d); Ok(d); });
+            TestEnv.OnDialogs(d => { warned = TestEnv.Message(d); Ok(d); });
             Click(f, "barButtonItemAddManutenzione");
             F<BarEditItem>(f, "barEditItemManutezione").EditValue = ((IEnumerable)F<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(f, "repositoryItemComboBoxManutenzione").Items).Cast<Manutenzione>().Single(m => m.manutenzione == "Luci");
             Click(f, "barButtonItemAddManutenzione");
@@ -209,7 +206,7 @@ public class DeadlineTests : IDisposable
     {
         var g = ListTests.Open(ref main, TipoGiglia.Scadenza, "admin");
         int before = ListTests.Rows(g).Length;
-        Dialogs(f => {
+        TestEnv.OnDialogs(f => {
             F<DevExpress.XtraEditors.TextEdit>(f, "textEditNome").EditValue = "Collaudo";
             F<DevExpress.XtraEditors.SpinEdit>(f, "spinEditCadenza").EditValue = 365m;
             F<DevExpress.XtraEditors.CheckEdit>(f, "checkEditAvviso").EditValue = true;
@@ -234,7 +231,7 @@ public class DeadlineTests : IDisposable
         view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => ((Scadenza)view.GetRow(h)).nome == "Revisione");
         string check = null;
         Action<string, string> edit = (cadenza, button) => {
-            Dialogs(f => {
+            TestEnv.OnDialogs(f => {
                 check = ((ScadenzaControllo)F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewControlli").GetRow(0)).idManutenzione.manutenzione;
                 F<DevExpress.XtraEditors.SpinEdit>(f, "spinEditCadenza").EditValue = decimal.Parse(cadenza);
                 F<DevExpress.XtraEditors.SimpleButton>(f, button).PerformClick();

@@ -56,11 +56,11 @@ public class RentalTests : IDisposable
     {
         Noleggio n = null;
         Exception failed = null;
-        TestEnv.OnDialogs(new Action<Form>[] { TestEnv.Later(f => {
+        TestEnv.OnDialogs(new Action<Form>[] { f => {
             try { n = F<Noleggio>(f, "noleggio"); drive((FormNoleggio)f); }
             catch (Exception e) { failed = e; }
             if (f.Visible) f.Close();
-        }) }.Concat(answers).ToArray());
+        } }.Concat(answers).ToArray());
         Click(Open(TipoGiglia.Noleggio), "barButtonItemNuovo");
         if (failed != null) throw new Exception("in the rental window", failed);
         Assert.True(TestEnv.AllAnswered);
@@ -244,7 +244,7 @@ public class RentalTests : IDisposable
         var d = new Conducente(u) { nome = "Mario", cognome = "Rossi", numeroPatente = "P1", dataScadenzaPatente = new DateTime(2030, 1, 1), nCQC = "C1", flgAttivo = true };
         Open(TipoGiglia.Conducente);
         Action<Action<Form>> open = drive => {
-            TestEnv.OnDialogs(TestEnv.Later(drive));
+            TestEnv.OnDialogs(drive);
             ListTests.View(list).FocusedRowHandle = 0;
             typeof(GridForm).GetMethod("gridConducente_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { ListTests.View(list), EventArgs.Empty });
             Assert.True(TestEnv.AllAnswered);

@@ -37,7 +37,10 @@ static class TestEnv
             if (f == null) return;
             seen.Add(f);
             if (handlers.Count == 0) throw new InvalidOperationException("unexpected dialog: " + f.Text);
-            handlers.Dequeue()(f);
+            // Run after this tick, so the windows a handler opens in turn reach the next handlers:
+            // Mono's timer does not tick again inside its own tick.
+            var h = handlers.Dequeue();
+            f.BeginInvoke((Action)(() => h(f)));
         };
         timer.Start();
     }
@@ -51,10 +54,6 @@ static class TestEnv
         var fi = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         return fi == null ? null : (string)fi.GetValue(box);
     }
-
-    /// <summary>Runs a handler after the timer tick that found its window, so the dialogs it opens in turn
-    /// (a message box on Salva) reach the next handlers: Mono's timer does not tick again inside its own tick.</summary>
-    public static Action<Form> Later(Action<Form> a) { return f => f.BeginInvoke(new Action(() => a(f))); }
 
     /// <summary>True when every queued handler has run.</summary>
     public static bool AllAnswered { get { return handlers.Count == 0; } }
