@@ -112,20 +112,8 @@ namespace GestioneMezziDX.forms
         /// </summary>
         private void Campo(Control editor, string campo, string testo, int colonna, int riga)
         {
-            editor.DataBindings.Add(new Binding("EditValue", this.conducente, campo, true));
             editor.Name = campo;
-            editor.Location = new System.Drawing.Point(colonna * 390 + 135, riga * 24 + 12);
-            editor.Size = new System.Drawing.Size(250, 20);
-            editor.TabIndex = riga * 2 + colonna;
-            this.dataLayoutControl1.Controls.Add(editor);
-            DevExpress.XtraLayout.LayoutControlItem item = new DevExpress.XtraLayout.LayoutControlItem();
-            item.Control = editor;
-            item.Location = new System.Drawing.Point(colonna * 390, riga * 24);
-            item.Name = "ItemFor" + campo;
-            item.Size = new System.Drawing.Size(390, 24);
-            item.Text = testo;
-            item.TextSize = new System.Drawing.Size(120, 13);
-            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { item });
+            this.layoutControlGroup1.Items.Add(Schede.campo(this.dataLayoutControl1, this.conducente, editor, campo, testo, colonna, riga));
         }
 
         private void barButtonItemSave_ItemClick(object sender, ItemClickEventArgs e)

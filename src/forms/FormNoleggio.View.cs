@@ -275,20 +275,7 @@ namespace GestioneMezziDX.forms
         /// </summary>
         private DevExpress.XtraLayout.LayoutControlItem Campo(System.Windows.Forms.Control editor, string campo, string testo, int colonna, int riga)
         {
-            DevExpress.XtraLayout.LayoutControlItem item = new DevExpress.XtraLayout.LayoutControlItem();
-            if (campo != null)
-                editor.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.xpCollectionNoleggio, campo, true));
-            editor.Location = new System.Drawing.Point(colonna * 390 + 135, riga * 24 + 12);
-            editor.Size = new System.Drawing.Size(250, 20);
-            editor.TabIndex = riga * 2 + colonna;
-            this.dataLayoutControl4.Controls.Add(editor);
-            item.Control = editor;
-            item.Location = new System.Drawing.Point(colonna * 390, riga * 24);
-            item.Name = "ItemFor" + (campo ?? testo);
-            item.Size = new System.Drawing.Size(390, 24);
-            item.Text = testo;
-            item.TextSize = new System.Drawing.Size(120, 13);
-            return item;
+            return GestioneMezziDX.util.Schede.campo(this.dataLayoutControl4, this.xpCollectionNoleggio, editor, campo, testo, colonna, riga);
         }
     }
 }

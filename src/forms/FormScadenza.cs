@@ -54,37 +54,19 @@ namespace GestioneMezziDX.forms
             int id = s.id;
             if (id > 0)
                 righe.AddRange(unit.Query<ScadenzaControllo>().Where(c => c.idScadenza.id == id).OrderBy(c => c.seq).ToList());
-            foto[s] = valori(s, campiScadenza);
+            foto[s] = Schede.valori(s, campiScadenza);
             foreach (ScadenzaControllo c in righe)
-                foto[c] = valori(c, campiControllo);
+                foto[c] = Schede.valori(c, campiControllo);
             aggiornaGriglia();
-            lega(textEditNome, "nome");
-            lega(cmbEditTipo, "idTipo");
-            lega(spinEditCadenza, "cadenza");
-            lega(checkEditAvviso, "avviso");
-            lega(spinEditPreavviso, "preavviso");
-            lega(checkEditRinviabile, "rinviabile");
-            lega(textEditCodice, "codice");
-            lega(checkEditControlli, "controlli");
-            lega(checkEditEliminato, "eliminato");
-        }
-
-        private void lega(Control editor, string campo)
-        {
-            Binding binding = new Binding("EditValue", scadenza, campo, true, DataSourceUpdateMode.OnPropertyChanged);
-            // A spin editor's decimal goes to an int or int? field (Mono's binding does not convert to int?).
-            binding.Parse += (s, e) =>
-            {
-                Type tipo = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-                if (e.Value is decimal && tipo != typeof(decimal))
-                    e.Value = Convert.ChangeType(e.Value, tipo);
-            };
-            editor.DataBindings.Add(binding);
-        }
-
-        private static object[] valori(object o, string[] campi)
-        {
-            return campi.Select(c => o.GetType().GetProperty(c).GetValue(o, null)).ToArray();
+            Schede.lega(textEditNome, scadenza, "nome");
+            Schede.lega(cmbEditTipo, scadenza, "idTipo");
+            Schede.lega(spinEditCadenza, scadenza, "cadenza");
+            Schede.lega(checkEditAvviso, scadenza, "avviso");
+            Schede.lega(spinEditPreavviso, scadenza, "preavviso");
+            Schede.lega(checkEditRinviabile, scadenza, "rinviabile");
+            Schede.lega(textEditCodice, scadenza, "codice");
+            Schede.lega(checkEditControlli, scadenza, "controlli");
+            Schede.lega(checkEditEliminato, scadenza, "eliminato");
         }
 
         private void aggiornaGriglia()
@@ -148,7 +130,7 @@ namespace GestioneMezziDX.forms
                 scadenza.dataMod = DateTime.Now;
                 scadenza.userMod = utente;
             }
-            foreach (ScadenzaControllo c in righe.Where(r => foto.ContainsKey(r) && !valori(r, campiControllo).SequenceEqual(foto[r])))
+            foreach (ScadenzaControllo c in righe.Where(r => foto.ContainsKey(r) && !Schede.valori(r, campiControllo).SequenceEqual(foto[r])))
             {
                 c.dataMod = DateTime.Now;
                 c.userMod = utente;
@@ -178,9 +160,7 @@ namespace GestioneMezziDX.forms
             }
             foreach (KeyValuePair<object, object[]> f in foto)
             {
-                string[] campi = f.Key is Scadenza ? campiScadenza : campiControllo;
-                for (int i = 0; i < campi.Length; i++)
-                    f.Key.GetType().GetProperty(campi[i]).SetValue(f.Key, f.Value[i], null);
+                Schede.ripristina(f.Key, f.Key is Scadenza ? campiScadenza : campiControllo, f.Value);
             }
         }
 
@@ -292,17 +272,7 @@ namespace GestioneMezziDX.forms
         private DevExpress.XtraLayout.LayoutControlItem voce(string testo, Control editor, int x, int y, int larghezza, int altezza)
         {
             // The caption, if any, sits left of the control, in the item's first 105 pixels.
-            int testoLargo = testo.Length > 0 ? 110 : 5;
-            editor.Location = new Point(x + testoLargo, y + 2);
-            editor.Size = new Size(larghezza - testoLargo - 5, altezza - 4);
-            this.dataLayoutControl1.Controls.Add(editor);
-            DevExpress.XtraLayout.LayoutControlItem item = new DevExpress.XtraLayout.LayoutControlItem();
-            item.Control = editor;
-            item.Text = testo;
-            item.Location = new Point(x, y);
-            item.Size = new Size(larghezza, altezza);
-            item.TextSize = new Size(100, 13);
-            return item;
+            return Schede.voce(this.dataLayoutControl1, testo, editor, new Rectangle(x, y, larghezza, altezza), 100, new Point(5, 2));
         }
 
         private void bottone(DevExpress.XtraEditors.SimpleButton b, string testo, int x, EventHandler click)

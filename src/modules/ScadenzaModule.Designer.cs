@@ -107,16 +107,7 @@ namespace GestioneMezziDX.modules
         private DevExpress.XtraLayout.LayoutControlItem voce(string testo, System.Windows.Forms.Control editor, int x, int y, int larghezza, int altezza)
         {
             // The caption sits left of the control, in the item's first 94 pixels.
-            editor.Location = new System.Drawing.Point(x + 99, y + 2);
-            editor.Size = new System.Drawing.Size(larghezza - 104, altezza - 4);
-            this.dataLayoutControl1.Controls.Add(editor);
-            DevExpress.XtraLayout.LayoutControlItem item = new DevExpress.XtraLayout.LayoutControlItem();
-            item.Control = editor;
-            item.Text = testo;
-            item.Location = new System.Drawing.Point(x, y);
-            item.Size = new System.Drawing.Size(larghezza, altezza);
-            item.TextSize = new System.Drawing.Size(89, 13);
-            return item;
+            return GestioneMezziDX.util.Schede.voce(this.dataLayoutControl1, testo, editor, new System.Drawing.Rectangle(x, y, larghezza, altezza), 89, new System.Drawing.Point(5, 2));
         }
 
         private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;

@@ -121,32 +121,19 @@ namespace GestioneMezziDX.modules
             cmbEditUtente.Properties.Items.AddRange(unit.Query<TbUtenteScadenza>().OrderBy(t => t.nome).ToList());
             textEditMezzo.EditValue = s.idMezzo != null ? s.idMezzo.ToString() : "";
             textEditScadenza.EditValue = s.idScadenza != null ? s.idScadenza.nome : "";
-            lega(dateEditData, "data");
-            lega(spinEditKm, "km");
-            lega(cmbEditCantiere, "cantiere");
-            lega(cmbEditStato, "idStato");
-            lega(cmbEditUtente, "idUtenteEsecuzione");
-            lega(checkEditEsito, "esitoPositivo");
-            lega(memoEditNote, "note");
+            Schede.lega(dateEditData, s, "data");
+            Schede.lega(spinEditKm, s, "km");
+            Schede.lega(cmbEditCantiere, s, "cantiere");
+            Schede.lega(cmbEditStato, s, "idStato");
+            Schede.lega(cmbEditUtente, s, "idUtenteEsecuzione");
+            Schede.lega(checkEditEsito, s, "esitoPositivo");
+            Schede.lega(memoEditNote, s, "note");
 
             fotografa();
             s.Changed += oggetto_Changed;
             Form form = FindForm();
             if (form != null)
                 form.FormClosed += form_FormClosed;
-        }
-
-        private void lega(Control editor, string campo)
-        {
-            Binding binding = new Binding("EditValue", sm, campo, true, DataSourceUpdateMode.OnPropertyChanged);
-            // A spin editor's decimal goes to an int or int? field (Mono's binding does not convert to int?).
-            binding.Parse += (s, e) =>
-            {
-                Type tipo = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-                if (e.Value is decimal && tipo != typeof(decimal))
-                    e.Value = Convert.ChangeType(e.Value, tipo);
-            };
-            editor.DataBindings.Add(binding);
         }
 
         private void aggiungi(EsitoScadenzaMezzoControllo esito)
@@ -180,9 +167,9 @@ namespace GestioneMezziDX.modules
             if (sm == null)
                 return;
             foto.Clear();
-            foto[sm] = campiScadenza.Select(c => typeof(ScadenzaMezzo).GetProperty(c).GetValue(sm, null)).ToArray();
+            foto[sm] = Schede.valori(sm, campiScadenza);
             foreach (EsitoScadenzaMezzoControllo e in righe)
-                foto[e] = campiEsito.Select(c => typeof(EsitoScadenzaMezzoControllo).GetProperty(c).GetValue(e, null)).ToArray();
+                foto[e] = Schede.valori(e, campiEsito);
         }
 
         /// <summary>
@@ -201,18 +188,12 @@ namespace GestioneMezziDX.modules
                 if (sm.id == 0 || !foto.ContainsKey(esito))
                     esito.Delete();
                 else
-                    ripristina(esito, campiEsito);
+                    Schede.ripristina(esito, campiEsito, foto[esito]);
             }
             if (sm.id == 0)
                 sm.Delete();
             else
-                ripristina(sm, campiScadenza);
-        }
-
-        private void ripristina(object o, string[] campi)
-        {
-            for (int i = 0; i < campi.Length; i++)
-                o.GetType().GetProperty(campi[i]).SetValue(o, foto[o][i], null);
+                Schede.ripristina(sm, campiScadenza, foto[sm]);
         }
     }
 }

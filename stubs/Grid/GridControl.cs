@@ -19,7 +19,7 @@ using UT = DevExpress.Data.UnboundColumnType;
 
 namespace DevExpress.XtraGrid {
     public partial class GridControl : UserControl, ISupportInitialize {
-        public const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1;
+        internal const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1;
         readonly DataGridView dgv;
         object dataSource; string dataMember = ""; BaseView mainView;
         IList list; IBindingList watched, watchedParent; CurrencyManager parentCm;
@@ -268,14 +268,14 @@ namespace DevExpress.XtraGrid {
         }
 
         // ---- cell values ------------------------------------------------------------------------------------
-        internal object GetCellValue(ColumnView v, object row, GridColumn c) {
+        object GetCellValue(ColumnView v, object row, GridColumn c) {
             if (!IsUnbound(c)) return FieldPath.Get(row, c.FieldName, props);
-            return v.UnboundData(c, list?.IndexOf(row) ?? -1, row, null, true);
+            return v.UnboundData(c, row, null, true);
         }
-        internal void PushCellValue(ColumnView v, int handle, object row, GridColumn c, object value) {
-            if (IsUnbound(c)) v.UnboundData(c, list?.IndexOf(row) ?? -1, row, value, false);
+        void PushCellValue(ColumnView v, object row, GridColumn c, object value) {
+            if (IsUnbound(c)) v.UnboundData(c, row, value, false);
             else FieldPath.Set(row, c.FieldName, value, props);
-            v.RaiseCellValueChanged(new CellValueChangedEventArgs(handle, c, value));
+            v.RaiseCellValueChanged(new CellValueChangedEventArgs(c, value));
             dgv.Invalidate();
         }
         static string Format(GridColumn c, object raw) {
@@ -309,7 +309,6 @@ namespace DevExpress.XtraGrid {
             foreach (var fc in v.FormatConditions) {
                 if (!(fc.ApplyToRow || fc.Column == null || fc.Column == shown[e.ColumnIndex]) || !ConditionMet(v, fc, rows[h])) continue;
                 if (fc.Appearance.Options.UseBackColor) e.CellStyle.BackColor = fc.Appearance.BackColor;
-                if (fc.Appearance.Options.UseForeColor) e.CellStyle.ForeColor = fc.Appearance.ForeColor;
                 if (fc.Appearance.Options.UseFont && fc.Appearance.Font != null) e.CellStyle.Font = fc.Appearance.Font;
             }
         }
@@ -337,7 +336,7 @@ namespace DevExpress.XtraGrid {
                     h = rows.IndexOf(row); focused = h;
                 } else if (h >= 0 && h < rows.Count) row = rows[h]; else return;
                 if (dgv.Columns[ci] is DataGridViewTextBoxColumn && value is string s) value = FieldPath.Convert(s, ColumnType(shown[ci]));
-                PushCellValue(v, h, row, shown[ci], value);
+                PushCellValue(v, row, shown[ci], value);
                 if (r < dgv.RowCount) dgv.Rows[r].ErrorText = "";
             } catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is InvalidCastException || ex is NotSupportedException || ex.InnerException is FormatException) {
                 if (r < dgv.RowCount) dgv.Rows[r].ErrorText = ex.Message;

@@ -79,7 +79,7 @@ namespace DevExpress.XtraGrid.Columns {
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; Visible = value >= 0; } }
         public ColumnView View { get; internal set; }
         /// <summary>The header text: Caption, or the field name split into words.</summary>
-        public string GetCaption() {
+        internal string GetCaption() {
             if (!string.IsNullOrEmpty(Caption)) return Caption;
             var s = System.Text.RegularExpressions.Regex.Replace(FieldName.TrimEnd('!').Replace('!', ' ').Replace('.', ' '), "(?<=[a-z])(?=[A-Z])", " ");
             return s.Length > 0 ? char.ToUpper(s[0]) + s.Substring(1) : s;
@@ -105,8 +105,7 @@ namespace DevExpress.XtraGrid.Columns {
 namespace DevExpress.XtraGrid.Views.Base {
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public class CellValueChangedEventArgs : EventArgs {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
+        public CellValueChangedEventArgs(GridColumn column, object value) { Column = column; Value = value; }
         public GridColumn Column { get; }
         public object Value { get; }
     }
@@ -114,11 +113,8 @@ namespace DevExpress.XtraGrid.Views.Base {
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
     /// <summary>Asks for (IsGetData) or hands over (IsSetData) the value of an unbound column on Row.</summary>
     public class CustomColumnDataEventArgs : EventArgs {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGet) {
-            Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGet;
-        }
+        public CustomColumnDataEventArgs(GridColumn column, object row, object value, bool isGet) { Column = column; Row = row; Value = value; IsGetData = isGet; }
         public GridColumn Column { get; }
-        public int ListSourceRowIndex { get; }
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
@@ -154,11 +150,10 @@ namespace DevExpress.XtraGrid.Views.Base {
 }
 
 // Namespaces the forms name in using lines only.
-namespace DevExpress.XtraGrid.Records { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Repository { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Localization { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Views.BandedGrid { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Views.Base.ViewInfo { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Views.Layout { public static class UsingAnchor { } }
-namespace DevExpress.XtraGrid.Views.Printing { public static class UsingAnchor { } }
+namespace DevExpress.XtraGrid.Repository { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Localization { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.BandedGrid { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Printing { internal static class NamespaceMarker { } }

@@ -40,16 +40,16 @@ namespace DevExpress.XtraGrid.Views.Base {
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event EventHandler ColumnFilterChanged;
         internal void RaiseCellValueChanged(CellValueChangedEventArgs e) => CellValueChanged?.Invoke(this, e);
-        internal object UnboundData(GridColumn col, int listIndex, object row, object value, bool get) {
-            var e = new CustomColumnDataEventArgs(col, listIndex, row, value, get);
+        internal object UnboundData(GridColumn col, object row, object value, bool get) {
+            var e = new CustomColumnDataEventArgs(col, row, value, get);
             CustomUnboundColumnData?.Invoke(this, e);
             return e.Value;
         }
 
         /// <summary>A filter in the data layer's criteria language (e.g. "[codice] Like 'A%'"); rows not fitting it are hidden.</summary>
-        public string ActiveFilterString { get => activeFilterString; set { activeFilterString = value ?? ""; FilterChanged(); } }
+        internal string ActiveFilterString { get => activeFilterString; set { activeFilterString = value ?? ""; FilterChanged(); } }
         /// <summary>Text sought in the OptionsFind.FindFilterColumns; rows holding it (case-insensitive) stay shown.</summary>
-        public string FindFilterText => findFilterText;
+        internal string FindFilterText => findFilterText;
         public void ApplyFindFilter(string text) { findFilterText = text ?? ""; FilterChanged(); }
         /// <summary>What the filter panel shows: the active filter, "" when none.</summary>
         public string FilterPanelText => activeFilterString;
@@ -57,7 +57,6 @@ namespace DevExpress.XtraGrid.Views.Base {
 
         /// <summary>The row object at a handle of the shown rows (0 = first), null for any other handle.</summary>
         public object GetRow(int rowHandle) => IsShown ? GridControl.GetRowObject(rowHandle) : null;
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public int RowCount => IsShown ? GridControl.ShownRowCount : 0;
         /// <summary>Handles of the selected rows; the focused row when none is selected.</summary>
         public int[] GetSelectedRows() => IsShown ? GridControl.SelectedHandles() : new int[0];
@@ -67,8 +66,6 @@ namespace DevExpress.XtraGrid.Views.Base {
             get => IsShown ? GridControl.FocusedHandle : focused;
             set { if (IsShown) GridControl.FocusedHandle = value; else focused = value; }
         }
-        public object GetRowCellValue(int rowHandle, GridColumn column) { var r = GetRow(rowHandle); return r == null || column == null ? null : GridControl.GetCellValue(this, r, column); }
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { var r = GetRow(rowHandle); if (r != null) GridControl.PushCellValue(this, rowHandle, r, column, value); }
     }
 }
 

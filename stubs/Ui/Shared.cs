@@ -18,11 +18,10 @@ namespace DevExpress.Utils {
             return FormatString.Contains("{") ? string.Format(FormatString, v) : f.ToString(FormatString, null);
         }
     }
-    public class AppearanceOptions { public bool UseBackColor { get; set; } public bool UseFont { get; set; } public bool UseForeColor { get; set; } public bool UseTextOptions { get; set; } }
+    public class AppearanceOptions { public bool UseBackColor { get; set; } public bool UseFont { get; set; } public bool UseTextOptions { get; set; } }
     public class TextOptions { public WordWrap WordWrap { get; set; } }
     public class AppearanceObject {
         public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
@@ -38,7 +37,7 @@ namespace DevExpress.XtraEditors.Repository {
         public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
         /// <summary>Editors showing these settings follow ReadOnly at once.</summary>
         public bool ReadOnly { get => readOnly; set { readOnly = value; PropertiesChanged?.Invoke(this, EventArgs.Empty); } }
-        public event EventHandler PropertiesChanged;
+        internal event EventHandler PropertiesChanged;
         /// <summary>Raised by any editor showing these settings, with sender = that editor.</summary>
         public event EventHandler EditValueChanged;
         internal void RaiseEditValueChanged(object editor) => EditValueChanged?.Invoke(editor, EventArgs.Empty);

@@ -24,7 +24,7 @@ namespace DevExpress.Utils {
             set { Images.Clear(); if (value?.Images != null) Images.AddRange(value.Images); }
         }
         /// <summary>The image at index in an ImageCollection or SharedImageCollection; null when none.</summary>
-        public static Image ImageAt(object images, int index) {
+        internal static Image ImageAt(object images, int index) {
             var c = images as ImageCollection ?? (images as SharedImageCollection)?.ImageSource;
             return c != null && index >= 0 && index < c.Images.Count ? c.Images[index] : null;
         }
@@ -44,10 +44,10 @@ namespace DevExpress.LookAndFeel {
     }
 }
 
-namespace DevExpress.Utils.Animation { public enum AnimationType { Default } }
-namespace DevExpress.Utils.Drawing { public enum ObjectState { Normal } }
-namespace DevExpress.Utils.Menu { public class DXPopupMenu : System.Windows.Forms.ContextMenuStrip { } }
-namespace DevExpress.XtraNavBar { public class NavBarControl : System.Windows.Forms.Control { } }
-namespace DevExpress.XtraPivotGrid { public class PivotGridControl : System.Windows.Forms.Control { } }
-namespace DevExpress.XtraScheduler { public class SchedulerControl : System.Windows.Forms.Control { } }
-namespace DevExpress.XtraTabbedMdi { public class XtraTabbedMdiManager : Component { } }
+namespace DevExpress.Utils.Animation { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Drawing { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Menu { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraNavBar { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraPivotGrid { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraScheduler { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraTabbedMdi { internal static class NamespaceMarker { } }

@@ -13,9 +13,8 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars {
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
     public class ItemClickEventArgs : EventArgs {
-        public ItemClickEventArgs(BarItem item, object link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item) { Item = item; }
         public BarItem Item { get; }
-        public object Link { get; }
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -39,7 +38,7 @@ namespace DevExpress.XtraBars {
         public StringAlignment TextAlignment { get; set; }
         internal Ribbon.RibbonControl Ribbon { get; set; }
         public event ItemClickEventHandler ItemClick;
-        public virtual void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
+        public virtual void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
 
         /// <summary>A new tool strip item showing this one (menu: inside a drop-down or context menu).</summary>
         internal ToolStripItem CreateLink(bool menu) {
@@ -285,6 +284,6 @@ namespace DevExpress.XtraBars.Docking {
     }
 }
 
-namespace DevExpress.XtraBars.Docking2010 { public class DocumentManager : Component { } }
-namespace DevExpress.XtraBars.Localization { public class BarLocalizer { } }
-namespace DevExpress.XtraBars.Ribbon.Gallery { public class GalleryItem { } }
+namespace DevExpress.XtraBars.Docking2010 { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Localization { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Ribbon.Gallery { internal static class NamespaceMarker { } }

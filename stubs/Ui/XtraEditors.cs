@@ -16,13 +16,13 @@ namespace DevExpress.XtraEditors.Controls {
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum EditValueChangedFiringMode { Default, Buffered }
-    public class EditorButton { public EditorButton() { } public EditorButton(ButtonPredefines kind) { Kind = kind; } public ButtonPredefines Kind { get; } }
+    public class EditorButton { public EditorButton() { } public EditorButton(ButtonPredefines kind) { } }
     public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton> {
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
     /// <summary>The items of a combo; editors showing them refill when it changes.</summary>
     public class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object> {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler CollectionChanged;
         public void AddRange(IEnumerable items) { foreach (var o in items) Items.Add(o); Changed(); }
         void Changed() => CollectionChanged?.Invoke(this, EventArgs.Empty);
         protected override void InsertItem(int i, object o) { base.InsertItem(i, o); Changed(); }
@@ -55,22 +55,20 @@ namespace DevExpress.XtraEditors.Repository {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public override Control CreateEditor() => new ComboBoxEdit(this);
     }
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit { public override Control CreateEditor() => new SpinEdit(this); }
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit { }
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit { }
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit {
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public override Control CreateEditor() => new DateEdit(this);
     }
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { public override Control CreateEditor() => new MemoEdit(this); }
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
     public class RepositoryItemCheckEdit : RepositoryItem {
         public string Caption { get; set; } = "";
         public bool AllowGrayed { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public override Control CreateEditor() => new CheckEdit(this);
     }
-    public class RepositoryItemPictureEdit : RepositoryItem {
-        public override Control CreateEditor() => new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
-    }
+    public class RepositoryItemPictureEdit : RepositoryItem { }
     /// <summary>A drop-down of DataSource rows showing DisplayMember; the edit value is the row's ValueMember.</summary>
     public class RepositoryItemSearchLookUpEdit : RepositoryItemButtonEdit {
         public object DataSource { get; set; }
@@ -315,17 +313,16 @@ namespace DevExpress.XtraEditors {
         readonly TextBox box = new TextBox { Dock = DockStyle.Fill, Multiline = true };
         public FilterControl() { Controls.Add(box); }
         public object SourceControl { get; set; }
-        public string FilterString { get => box.Text; set => box.Text = value ?? ""; }
-        object View => SourceControl?.GetType().GetProperty("MainView")?.GetValue(SourceControl);
+        XtraGrid.Views.Base.ColumnView View => (SourceControl as XtraGrid.GridControl)?.MainView as XtraGrid.Views.Base.ColumnView;
         protected override void OnVisibleChanged(EventArgs e) {
             base.OnVisibleChanged(e);
-            var v = View; if (Visible && v != null) FilterString = v.GetType().GetProperty("ActiveFilterString")?.GetValue(v) as string;
+            if (Visible && View != null) box.Text = View.ActiveFilterString;
         }
-        public void ApplyFilter() { var v = View; v?.GetType().GetProperty("ActiveFilterString")?.SetValue(v, FilterString); }
+        public void ApplyFilter() { if (View != null) View.ActiveFilterString = box.Text; }
     }
 }
 
-namespace DevExpress.XtraEditors.ButtonPanel { public enum ButtonPanelStyle { Default } }
-namespace DevExpress.XtraEditors.DXErrorProvider { public class DXErrorProvider : System.Windows.Forms.ErrorProvider { } }
-namespace DevExpress.XtraEditors.ViewInfo { public class BaseEditViewInfo { } }
-namespace DevExpress.XtraEditors.Filtering { public class FilterColumn { } }
+namespace DevExpress.XtraEditors.ButtonPanel { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.Filtering { internal static class NamespaceMarker { } }

@@ -16,7 +16,7 @@ namespace DevExpress.XtraLayout.Utils {
     public class TabbedGroupsCollection : List<BaseLayoutItem> { }
 }
 
-namespace DevExpress.XtraLayout.Customization { public class CustomizationForm : Form { } }
+namespace DevExpress.XtraLayout.Customization { internal static class NamespaceMarker { } }
 
 namespace DevExpress.XtraLayout {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
@@ -32,7 +32,6 @@ namespace DevExpress.XtraLayout {
         public bool TextVisible { get; set; } = true;
         public int TextToControlDistance { get; set; } = 5;
         public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
         public bool AllowHotTrack { get; set; }

@@ -13,12 +13,9 @@ namespace DevExpress.Xpo
     public delegate void ObjectChangeEventHandler(object sender, ObjectChangeEventArgs e);
     public class ObjectChangeEventArgs : EventArgs
     {
-        public ObjectChangeEventArgs(object obj, string propertyName, object oldValue, object newValue)
-        { Object = obj; PropertyName = propertyName; OldValue = oldValue; NewValue = newValue; }
+        public ObjectChangeEventArgs(object obj, string propertyName) { Object = obj; PropertyName = propertyName; }
         public object Object { get; private set; }
         public string PropertyName { get; private set; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; private set; }
     }
 
     /// <summary>Base of the persistent classes: change notification, save, delete, association collections.</summary>
@@ -59,7 +56,7 @@ namespace DevExpress.Xpo
         {
             if (raisingChanged || Changed == null) return;
             raisingChanged = true;
-            try { Changed(this, new ObjectChangeEventArgs(this, propertyName, oldValue, newValue)); }
+            try { Changed(this, new ObjectChangeEventArgs(this, propertyName)); }
             finally { raisingChanged = false; }
         }
         protected virtual void OnSaving() { }

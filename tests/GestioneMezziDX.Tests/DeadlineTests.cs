@@ -228,7 +228,7 @@ public class DeadlineTests : IDisposable
     {
         var g = ListTests.Open(ref main, TipoGiglia.Scadenza, "admin");
         var view = ListTests.View(g);
-        view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => ((Scadenza)view.GetRow(h)).nome == "Revisione");
+        view.FocusedRowHandle = Enumerable.Range(0, ListTests.RowCount(view)).First(h => ((Scadenza)view.GetRow(h)).nome == "Revisione");
         string check = null;
         Action<string, string> edit = (cadenza, button) => {
             TestEnv.OnDialogs(f => {
@@ -240,7 +240,7 @@ public class DeadlineTests : IDisposable
         };
         edit("7", "simpleButtonAnnulla");
         Assert.Equal("Freni", check);
-        Assert.Equal(30, ((Scadenza)view.GetFocusedRow()).cadenza);
+        Assert.Equal(30, ((Scadenza)view.GetRow(view.FocusedRowHandle)).cadenza);
         edit("60", "simpleButtonSalva");
         var s = Fresh().GetObjectByKey<Scadenza>(revisione.id);
         Assert.Equal(new object[] { 60, "admin" }, new object[] { s.cadenza, s.userMod.nome });

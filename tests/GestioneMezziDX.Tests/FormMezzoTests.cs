@@ -283,46 +283,38 @@ public class FormMezzoTests : IDisposable
         Assert.Equal("2/1", shown());
     }
 
-    [Fact(Skip = "Mono's OpenFileDialog sometimes locks up when Open is pressed from the test; see W2's report")]
+    [Fact]
     public void DocumentsAreCopiedUnderTheVehicleIdOpenedAndDeleted()
     {
         var m = Saved("M1");
-        string src = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "libretto.txt");
-        File.WriteAllText(src, "libretto");
-        string copy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "documenti", m.id.ToString(), Path.GetFileName(src));
+        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        string src = Path.Combine(dir, "apri.sh"), opened = Path.Combine(dir, "opened");
+        File.WriteAllText(src, "#!/bin/sh\necho libretto > " + opened + "\n");  // opening a script runs it: Mono opens no other kind of file
+        System.Diagnostics.Process.Start("chmod", "+x " + src).WaitForExit();
+        string copy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "documenti", m.id.ToString(), "apri.sh");
         if (Directory.Exists(Path.GetDirectoryName(copy))) Directory.Delete(Path.GetDirectoryName(copy), true);  // left by an earlier run's vehicle 1
         var f = Open("M1");
-        Action<Form> pick = d => {  // types the path in the file dialog's name box and presses Open
-            Func<string, object> part = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(F<OpenFileDialog>(f, "fileDialog"));
-            ((ComboBox)part("fileNameComboBox")).Text = src;
-            var later = new Timer { Interval = 1000 };  // Mono's dialog may lock up if Open is pressed while it still lists the folder
-            later.Tick += (s, e) => { later.Dispose(); ((Button)part("openSaveButton")).PerformClick(); };
-            later.Start();
+        Action<Form> pick = d => {  // Mono's file dialog is a window of its own: type the path in its name box, press Open
+            d.Controls.OfType<ComboBox>().ElementAt(1).Text = src;
+            d.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
         };
-        F<OpenFileDialog>(f, "fileDialog").InitialDirectory = Path.GetDirectoryName(src);
         TestEnv.OnDialogs(pick);
         Click(f, "barButtonItemNuovoDoc");
-        Assert.Equal("libretto", File.ReadAllText(copy));
+        Assert.Contains("libretto", File.ReadAllText(copy));
         var doc = u.Query<Documento>().Single();
-        Assert.Equal(Tuple.Create(m.id, Path.GetFileName(src), "admin"), Tuple.Create(doc.idMezzo.id, doc.nome, doc.userIns.nome));
-        Assert.Equal(copy, doc.path.Replace('\\', '/'));
+        Assert.Equal(Tuple.Create(m.id, "apri.sh", "admin", copy), Tuple.Create(doc.idMezzo.id, doc.nome, doc.userIns.nome, doc.path.Replace('\\', '/')));
         Assert.Equal(1, Rows(f, "gridDocumento"));
 
-        File.WriteAllText(src, "nuovo");
+        File.WriteAllText(src, "#!/bin/sh\necho nuovo > " + opened + "\n");
         TestEnv.OnDialogs(pick, TestEnv.Answer(DialogResult.Yes));
         Click(f, "barButtonItemNuovoDoc");
-        Assert.Equal("nuovo", File.ReadAllText(copy));
+        Assert.True(TestEnv.AllAnswered);
         using (var fresh = new UnitOfWork()) Assert.Equal("admin", fresh.Query<Documento>().Single().userMod.nome);
 
-        string opened = Path.Combine(Path.GetTempPath(), "opened-" + Guid.NewGuid());
-        string bin = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "fakebin")).FullName;
-        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
-        System.Diagnostics.Process.Start("chmod", "+x " + bin + "/xdg-open").WaitForExit();
-        Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
         F<GridView>(f, "gridDocumento").FocusedRowHandle = 0;
         Raise(F<Control>(f, "gridControl1"), "DoubleClick");
-        for (int i = 0; i < 50 && !File.Exists(opened); i++) System.Threading.Thread.Sleep(100);
-        Assert.Contains(Path.GetFileName(src), File.ReadAllText(opened));
+        for (int i = 0; i < 50 && !(File.Exists(opened) && new FileInfo(opened).Length > 0); i++) System.Threading.Thread.Sleep(100);
+        Assert.Equal("nuovo\n", File.ReadAllText(opened));
 
         TestEnv.OnDialogs(TestEnv.Answer(DialogResult.Yes));
         Click(f, "barButtonItemEliminaDoc");

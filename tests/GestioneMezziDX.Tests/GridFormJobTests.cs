@@ -43,6 +43,8 @@ public class GridFormJobTests : IDisposable
     static ColumnView View(GridForm f) { return ListTests.View(f); }
     static DataGridView Table(GridForm f) { return F<GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single(); }
     static GridColumn Col(GridForm f, string field) { return View(f).Columns.First(c => c.FieldName == field); }
+    /// <summary>The table cell showing column c of the row at handle h (a user's edit of it writes the row).</summary>
+    static DataGridViewCell Cell(GridForm f, int h, GridColumn c) { var t = Table(f); var v = View(f); return t.Rows[t.RowCount - ListTests.RowCount(v) + h].Cells[v.VisibleColumns.IndexOf(c)]; }
     static void Click(GridForm f, string item) { F<BarItem>(f, item).PerformClick(); Application.DoEvents(); }
 
     /// <summary>Raises a view event (Click, DoubleClick, MouseUp) as the grid does, so it reaches what the designer wired.</summary>
@@ -58,8 +60,8 @@ public class GridFormJobTests : IDisposable
     {
         var t = Table(f); var v = View(f);
         t.ClearSelection();
-        var all = Enumerable.Range(0, v.RowCount).ToList();
-        foreach (var r in rows) { int h = all.First(i => v.GetRow(i) == r); var r2 = t.Rows[t.RowCount - v.RowCount + h]; if (t.SelectionMode == DataGridViewSelectionMode.FullRowSelect) r2.Selected = true; else r2.Cells[0].Selected = true; }
+        var all = Enumerable.Range(0, ListTests.RowCount(v)).ToList();
+        foreach (var r in rows) { int h = all.First(i => v.GetRow(i) == r); var r2 = t.Rows[t.RowCount - all.Count + h]; if (t.SelectionMode == DataGridViewSelectionMode.FullRowSelect) r2.Selected = true; else r2.Cells[0].Selected = true; }
     }
 
     /// <summary>The strings a message box holds (Mono's draws its message from a private field).</summary>
@@ -93,8 +95,8 @@ public class GridFormJobTests : IDisposable
         Assert.True(added.id > 0);
         Assert.Equal("Diga", Fresh<Cantiere>(added.id).cantiere);
 
-        int h = Enumerable.Range(0, v.RowCount).First(i => v.GetRow(i) == added);
-        v.SetRowCellValue(h, Col(f, "cantiere"), "Diga nord");
+        int h = Enumerable.Range(0, ListTests.RowCount(v)).First(i => v.GetRow(i) == added);
+        Cell(f, h, Col(f, "cantiere")).Value = "Diga nord";
         Assert.True(Modificato(f));
         Assert.Equal("admin", added.userMod.nome);
         TestEnv.OnDialogs(TestEnv.Answer(DialogResult.No));
@@ -127,7 +129,7 @@ public class GridFormJobTests : IDisposable
         {
             var f = Open(c.Item1);
             var choice = F<RepositoryItemComboBox>(f, c.Item2).Items.Cast<object>().Last();
-            View(f).SetRowCellValue(0, Col(f, c.Item3), choice);
+            Cell(f, 0, Col(f, c.Item3)).Value = choice;
             var row = View(f).GetRow(0);
             Assert.Same(choice, P(row, c.Item4));
             Click(f, "barButtonItemSave");
@@ -181,12 +183,10 @@ public class GridFormJobTests : IDisposable
         u.CommitChanges();
         var f = Open(TipoGiglia.Utente);
         var v = View(f); var col = Col(f, "FirmaImg");
-        int h = Enumerable.Range(0, v.RowCount).First(i => ((Utente)v.GetRow(i)).nome == "admin");
-        Assert.Equal(admin.firma, v.GetRowCellValue(h, col));
-        var t = Table(f);
-        Assert.Equal(new Size(4, 2), ((Image)t.Rows[t.RowCount - v.RowCount + h].Cells[v.VisibleColumns.IndexOf(col)].FormattedValue).Size);
+        int h = Enumerable.Range(0, ListTests.RowCount(v)).First(i => ((Utente)v.GetRow(i)).nome == "admin");
+        Assert.Equal(new Size(4, 2), ((Image)Cell(f, h, col).FormattedValue).Size);
         var other = png(Color.Blue);
-        v.SetRowCellValue(h, col, other);
+        Cell(f, h, col).Value = other;
         Click(f, "barButtonItemSave");
         Assert.Equal(other, Fresh<Utente>(((Utente)v.GetRow(h)).id).firma);
     }
@@ -359,11 +359,11 @@ public class GridFormJobTests : IDisposable
         Select(f, ((IList)v.DataSource).Cast<ScadenzaMezzo>().Single(s => s.note == "alpha"));
         Raise(f, "DoubleClick");
         Assert.Equal(alpha.id, seen.id);
-        Assert.Equal(2, v.RowCount);
-        F<FilterControl>(f, "filterControl1").FilterString = "[note] = 'beta'";
+        Assert.Equal(2, ListTests.RowCount(v));
+        F<FilterControl>(f, "filterControl1").Controls[0].Text = "[note] = 'beta'";
         F<SimpleButton>(f, "simpleButton1").PerformClick();
         Assert.Equal("beta", ((ScadenzaMezzo)v.GetRow(0)).note);
-        Assert.Equal(1, v.RowCount);
+        Assert.Equal(1, ListTests.RowCount(v));
     }
 
     Noleggio Rental(string code, DateTime start, DateTime? end = null, DateTime? expectedEnd = null, decimal perDay = 0)
@@ -378,7 +378,7 @@ public class GridFormJobTests : IDisposable
         F<BarEditItem>(f, "barEditItemScaduto").EditValue = overdue;
         Click(f, "barButtonItem4");
         var v = View(f);
-        return Enumerable.Range(0, v.RowCount).Select(i => ((Noleggio)v.GetRow(i)).codice).OrderBy(c => c).ToArray();
+        return Enumerable.Range(0, ListTests.RowCount(v)).Select(i => ((Noleggio)v.GetRow(i)).codice).OrderBy(c => c).ToArray();
     }
 
     [Fact]
@@ -398,7 +398,7 @@ public class GridFormJobTests : IDisposable
         var f = Open(TipoGiglia.Noleggio);
         Assert.Equal(new[] { "ENDS-IN", "IN", "LAST-DAY-EVENING", "LATE", "NOT-YET-LATE", "OPEN-BEFORE" }, Reload(f, d10, d20, false));
         var v = View(f); var cost = Col(f, "costoNoleggio2");
-        Func<string, object> costOf = c => v.GetRowCellValue(Enumerable.Range(0, v.RowCount).First(i => ((Noleggio)v.GetRow(i)).codice == c), cost);
+        Func<string, object> costOf = c => double.Parse((string)Cell(f, Enumerable.Range(0, ListTests.RowCount(v)).First(i => ((Noleggio)v.GetRow(i)).codice == c), cost).FormattedValue);
         Assert.Equal(200.0, costOf("IN"));                 // 15..18 March, both ends counted
         Assert.Equal(30.0, costOf("ENDS-IN"));             // from the range start, 10..12 March
         Assert.Equal(11.0, costOf("OPEN-BEFORE"));         // open: up to the range end, 10..20 March

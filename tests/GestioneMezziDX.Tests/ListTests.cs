@@ -35,6 +35,9 @@ public class ListTests : IDisposable
 
     internal static ColumnView View(GridForm f) { return (ColumnView)Field<GridControl>(f, "gridControl1").MainView; }
 
+    /// <summary>How many rows the view shows (GetRow is null past the last).</summary>
+    internal static int RowCount(ColumnView v) { int n = 0; while (v.GetRow(n) != null) n++; return n; }
+
     internal static object[] Rows(GridForm f) { return ((IEnumerable)View(f).DataSource).Cast<object>().ToArray(); }
 
     int Count<T>() { return u.Query<T>().Count(); }

@@ -134,7 +134,8 @@ public class PrintExportTests : IDisposable
         NewMezzo("D1", 99); NewMezzo("D2", 99); NewMezzo("N1");
         u.CommitChanges();
         var f = ListTests.Open(ref main, TipoGiglia.MezzoDPI, "admin");
-        ListTests.View(f).ActiveFilterString = "[codice] = 'D1'";
+        ListTests.Field<DevExpress.XtraEditors.FilterControl>(f, "filterControl1").Controls[0].Text = "[codice] = 'D1'";
+        f.GetType().GetMethod("simpleButton1_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
         ListTests.Field<BarItem>(f, "barButtonPreview").PerformClick();
         var page = Application.OpenForms.Cast<Form>().Last().Controls[0].Controls[0];
         Assert.True(page.Width > page.Height);

@@ -36,6 +36,9 @@ static class TestEnv
             var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !seen.Contains(x));
             if (f == null) return;
             seen.Add(f);
+            EventHandler hidden = null;  // Mono's file dialogs show the same window again
+            hidden = (o, a) => { if (!f.Visible) { seen.Remove(f); f.VisibleChanged -= hidden; } };
+            f.VisibleChanged += hidden;
             if (handlers.Count == 0) throw new InvalidOperationException("unexpected dialog: " + f.Text);
             // Run after this tick, so the windows a handler opens in turn reach the next handlers:
             // Mono's timer does not tick again inside its own tick.
