@@ -68,7 +68,6 @@ namespace DevExpress.XtraGrid {
         ColumnView View => mainView as ColumnView;
         /// <summary>The list the rows come from (DataSource, or its current item's DataMember list).</summary>
         internal IList SourceList { get { EnsureBuilt(); return list; } }
-        internal int ShownRowCount { get { EnsureBuilt(); return rows.Count; } }
         internal object GetRowObject(int h) { EnsureBuilt(); return h >= 0 && h < rows.Count ? rows[h] : null; }
         internal int FocusedHandle {
             get { EnsureBuilt(); return focused; }

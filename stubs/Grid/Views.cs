@@ -57,7 +57,6 @@ namespace DevExpress.XtraGrid.Views.Base {
 
         /// <summary>The row object at a handle of the shown rows (0 = first), null for any other handle.</summary>
         public object GetRow(int rowHandle) => IsShown ? GridControl.GetRowObject(rowHandle) : null;
-        public int RowCount => IsShown ? GridControl.ShownRowCount : 0;
         /// <summary>Handles of the selected rows; the focused row when none is selected.</summary>
         public int[] GetSelectedRows() => IsShown ? GridControl.SelectedHandles() : new int[0];
         int focused = GridControl.InvalidRowHandle;

@@ -43,7 +43,7 @@ public class FormMezzoTests : IDisposable
         else
         {
             var view = (GridView)ListTests.View(list);
-            int row = Enumerable.Range(0, view.RowCount).Single(i => ((Mezzo)view.GetRow(i)).codice == codice);
+            int row = Enumerable.Range(0, ListTests.RowCount(view)).Single(i => ((Mezzo)view.GetRow(i)).codice == codice);
             view.FocusedRowHandle = row;
             typeof(GridForm).GetMethod("gridMezzo_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { view, EventArgs.Empty });
         }
@@ -74,7 +74,7 @@ public class FormMezzoTests : IDisposable
         }
     }
 
-    static int Rows(object f, string view) { return F<GridView>(f, view).RowCount; }
+    static int Rows(object f, string view) { return ListTests.RowCount(F<GridView>(f, view)); }
     static object[] Items(object f, string combo) { return F<ComboBoxEdit>(f, combo).Properties.Items.ToArray(); }
     ScadenzaMezzo Due(Mezzo m, Scadenza k, int stato, DateTime data)
     {
