@@ -25,6 +25,7 @@ static class TestEnv
     static readonly Queue<Action<Form>> handlers = new Queue<Action<Form>>();
     static readonly HashSet<Form> seen = new HashSet<Form>();
     static Timer timer;
+    static string unexpected;
 
     /// <summary>Each modal window opened from now on goes, in order, to the next handler; the handler closes it.</summary>
     public static void OnDialogs(params Action<Form>[] actions)
@@ -39,7 +40,8 @@ static class TestEnv
             EventHandler hidden = null;  // Mono's file dialogs show the same window again
             hidden = (o, a) => { if (!f.Visible) { seen.Remove(f); f.VisibleChanged -= hidden; } };
             f.VisibleChanged += hidden;
-            if (handlers.Count == 0) throw new InvalidOperationException("unexpected dialog: " + f.Text);
+            // An unexpected window is closed, and the test fails when it ends (Reset), instead of hanging.
+            if (handlers.Count == 0) { unexpected = f.Text + " " + Message(f); f.DialogResult = DialogResult.Cancel; return; }
             // Run after this tick, so the windows a handler opens in turn reach the next handlers:
             // Mono's timer does not tick again inside its own tick.
             var h = handlers.Dequeue();
@@ -61,5 +63,10 @@ static class TestEnv
     /// <summary>True when every queued handler has run.</summary>
     public static bool AllAnswered { get { return handlers.Count == 0; } }
 
-    public static void Reset() { handlers.Clear(); }
+    public static void Reset()
+    {
+        string u = unexpected;
+        handlers.Clear(); unexpected = null;
+        if (u != null) throw new InvalidOperationException("unexpected dialog: " + u);
+    }
 }
