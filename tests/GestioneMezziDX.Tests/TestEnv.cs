@@ -19,6 +19,7 @@ static class TestEnv
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GestioneMezzi.xml"), file);
         XpoDefault.DataLayer = XpoDefault.GetDataLayer("XpoProvider=InMemoryDataSet;Data Source=" + file, AutoCreateOption.None);
         XpoDefault.Session = null;
+        OnDialogs();  // from the first test on, a dialog nobody expects fails the test instead of hanging it
         return file;
     }
 
