@@ -193,7 +193,14 @@ namespace GestioneMezziDX.forms
                     (GestioneMezziDX.dataXpo.GestioneMezzi.Documento)this.gridDocumento.GetRow(selezione[0]);
                 if (System.IO.File.Exists(doc.path))
                 {
-                    System.Diagnostics.Process.Start(doc.path);
+                    try
+                    {
+                        System.Diagnostics.Process.Start(doc.path);
+                    }
+                    catch
+                    {
+                        System.Windows.Forms.MessageBox.Show("Attenzione nessuna applicazione adatta ad aprire il file");
+                    }
                 }
                 else
                 {
@@ -222,6 +229,8 @@ namespace GestioneMezziDX.forms
             }
             if(System.Windows.Forms.MessageBox.Show("Attenzione uscire senza salvare?","USCIRE",System.Windows.Forms.MessageBoxButtons.YesNo)==System.Windows.Forms.DialogResult.Yes)
             {
+                // Discards the unsaved edits in the unit of work before closing.
+                unitOfWork1.ReloadChangedObjects();
                 this.Close();
             }
         }

@@ -331,10 +331,11 @@ namespace GestioneMezziDX.forms
 
         private void barButtonItemNuovaManutenzione_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            int[] selectedRows = gridMezzo.GetSelectedRows();
+            DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)gridControl1.MainView;
+            int[] selectedRows = view.GetSelectedRows();
             foreach (int index in selectedRows)
             {
-                Mezzo mezzo = (Mezzo)gridMezzo.GetRow(index);
+                Mezzo mezzo = (Mezzo)view.GetRow(index);
                 // This check runs inside the loop, so with no rows selected no message appears.
                 if (barEditItemManutenzione.EditValue == null)
                 {

@@ -15,14 +15,16 @@ namespace GestioneMezziDX.forms
 
         private void barButtonItemStampa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var mezziSelezionati = this.gridMezzo.GetSelectedRows();
+            // The vehicle lists show gridMezzo, the DPI list gvMezzoDPI: the rows come from the view shown.
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
+            var mezziSelezionati = view.GetSelectedRows();
             var scadenzaList = new List<ScadenzaMezzo>();
             var report = new XtraReportOfficina1();
             report.Parameters["bStampaControlli"].Value = false;
 
             foreach (var mezziSelezionatoInt in mezziSelezionati)
             {
-                var m = (Mezzo) gridMezzo.GetRow(mezziSelezionatoInt);
+                var m = (Mezzo) view.GetRow(mezziSelezionatoInt);
                 List<ScadenzaMezzo> listaScadenzeMezzo =
                     (from s in unitOfWork1.Query<ScadenzaMezzo>()
                      where
@@ -66,14 +68,16 @@ namespace GestioneMezziDX.forms
         }
         private void btStampaControlli_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var mezziSelezionati = this.gridMezzo.GetSelectedRows();
+            // The vehicle lists show gridMezzo, the DPI list gvMezzoDPI: the rows come from the view shown.
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)this.gridControl1.MainView;
+            var mezziSelezionati = view.GetSelectedRows();
             var scadenzaList = new List<ScadenzaMezzo>();
             var report = new XtraReportOfficina1();
             report.Parameters["bStampaControlli"].Value = true;
 
             foreach (var mezziSelezionatoInt in mezziSelezionati)
             {
-                var m = (Mezzo) gridMezzo.GetRow(mezziSelezionatoInt);
+                var m = (Mezzo) view.GetRow(mezziSelezionatoInt);
                 List<ScadenzaMezzo> listaScadenzeMezzo = (from s in unitOfWork1.Query<ScadenzaMezzo>()
                                                           where
                                                               s.idMezzo.id == m.id && s.idStato.id == 2 &&

@@ -186,18 +186,22 @@ public class FormMezzoTests : IDisposable
     }
 
     [Fact]
-    public void AnnullaAsksOnlyWithUnsavedChanges()
+    public void AnnullaAsksOnlyWithUnsavedChangesAndYesDropsThem()
     {
-        Saved("M1");
+        var m = Saved("M1");
+        m.targa = "AB123CD";
+        u.CommitChanges();
         var f = Open("M1");
         Click(f, "btSblocca");
-        Type(f, "textEdit15", "cambiata");
+        Type(f, "textEdit11", "ZZ999ZZ");
         TestEnv.OnDialogs(TestEnv.Answer(DialogResult.No));
         Click(f, "barButtonItemCancel");
         Assert.True(TestEnv.AllAnswered && f.Visible);
         TestEnv.OnDialogs(TestEnv.Answer(DialogResult.Yes));
         Click(f, "barButtonItemCancel");
         Assert.True(TestEnv.AllAnswered && !f.Visible);
+        Click(list, "barButtonItemSave");
+        using (var fresh = new UnitOfWork()) Assert.Equal("AB123CD", fresh.GetObjectByKey<Mezzo>(m.id).targa);
         var g = Open("M1");
         Click(g, "barButtonItemCancel");
         Assert.False(g.Visible);
@@ -322,5 +326,22 @@ public class FormMezzoTests : IDisposable
         Assert.False(File.Exists(copy));
         using (var fresh = new UnitOfWork()) Assert.Empty(fresh.Query<Documento>());
         Assert.Equal(0, Rows(f, "gridDocumento"));
+    }
+
+    [Fact]
+    public void OpeningAPlainDocumentShowsAMessageAndTheWindowStaysOpen()
+    {
+        var m = Saved("M1");
+        string plain = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        File.WriteAllText(plain, "nota");
+        new Documento(u) { idMezzo = m, nome = "nota.txt", path = plain };
+        u.CommitChanges();
+        var f = Open("M1");
+        string said = null;
+        TestEnv.OnDialogs(d => { said = TestEnv.Message(d); d.Close(); });
+        F<GridView>(f, "gridDocumento").FocusedRowHandle = 0;
+        Raise(F<Control>(f, "gridControl1"), "DoubleClick");  // Mono starts no plain document
+        Assert.Equal("Attenzione nessuna applicazione adatta ad aprire il file", said);
+        Assert.True(f.Visible);
     }
 }

@@ -93,6 +93,27 @@ public class PrintExportTests : IDisposable
     }
 
     [Fact]
+    public void DpiListManutenzioneButtonsWorkOnTheSelectedDpiItem()
+    {
+        Mezzo d = NewMezzo("D1", 99);
+        var done = Due(d, Kind(2, true), 2, 1, "fatta");
+        new EsitoScadenzaMezzoControllo(u) { idScadenzaMezzo = done, controllo = "Cinghie", esito = true, note = "" };
+        u.CommitChanges();
+        var f = ListTests.Open(ref main, TipoGiglia.MezzoDPI, "admin");
+        SelectAll(f);
+        ListTests.Field<BarItem>(f, "barButtonItemStampa").PerformClick();
+        Assert.Equal(new[] { "fatta" }, Preview().Where(r => r.Length > 1).Skip(1).Select(r => r[8]));
+        ListTests.Field<BarItem>(f, "btStampaControlli").PerformClick();
+        Assert.Equal(new[] { "D1tipo2", "- Cinghie" }, Preview().Where(r => r.Length > 1).Skip(1).Select(r => r[0] + r[3]));
+        ListTests.Field<BarEditItem>(f, "barEditItemManutenzione").EditValue = done.idScadenza;
+        ScadenzaMezzo opened = null;
+        TestEnv.OnDialogs(x => { opened = ((GestioneMezziDX.modules.ScadenzaModule)ListTests.Field<object>(x, "scadenzaModule1")).sm; x.Close(); });
+        ListTests.Field<BarItem>(f, "barButtonItemNuovaManutenzione").PerformClick();
+        Assert.True(TestEnv.AllAnswered);
+        Assert.Equal(d.id, opened.idMezzo.id);
+    }
+
+    [Fact]
     public void VehicleAndDeadlineWindowsPrintTheirDeadlines()
     {
         Mezzo a = NewMezzo("A");
