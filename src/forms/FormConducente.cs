@@ -32,7 +32,7 @@ namespace GestioneMezziDX.forms
         /// </summary>
         /// <param name="conducente">il conducente da modificare, della unità di lavoro passata</param>
         /// <param name="unit">l'unità di lavoro della lista, su cui si salva o si annulla</param>
-        /// <param name="username">utente che modifica (userMod)</param>
+        /// <param name="username">utente connesso</param>
         public FormConducente(Conducente conducente, UnitOfWork unit, string username)
         {
             this.conducente = conducente;
@@ -120,11 +120,8 @@ namespace GestioneMezziDX.forms
         {
             // Pushes the value still pending in the focused editor into the driver before saving.
             Util.forzaUltimaModificaControllo(this);
-            conducente.userMod = Util.getUtente(conducente.Session, username);
-            conducente.dataMod = DateTime.Now;
             unitOfWork1.CommitChanges();
             bSalvato = true;
-            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 

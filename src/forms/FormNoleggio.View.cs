@@ -15,12 +15,6 @@ namespace GestioneMezziDX.forms
             this.btElimina = new DevExpress.XtraBars.BarButtonItem();
             this.barEditItemMezziP = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemSearchLookUpMezziP = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
-            this.repositoryItemSearchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colcodice = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.coldescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.coltarga = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.coltelaio = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colmatricola = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -115,43 +109,7 @@ namespace GestioneMezziDX.forms
             this.repositoryItemSearchLookUpMezziP.Name = "repositoryItemSearchLookUpMezziP";
             this.repositoryItemSearchLookUpMezziP.ReadOnly = true;
             this.repositoryItemSearchLookUpMezziP.ValueMember = "id";
-            this.repositoryItemSearchLookUpMezziP.View = this.repositoryItemSearchLookUpEdit1View;
             this.repositoryItemSearchLookUpMezziP.EditValueChanged += new System.EventHandler(this.searchLookUpMezzoP_EditValueChanged);
-            // 
-            // repositoryItemSearchLookUpEdit1View
-            // 
-            this.repositoryItemSearchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colcodice,
-            this.coldescrizione,
-            this.coltarga,
-            this.coltelaio,
-            this.colmatricola});
-            this.repositoryItemSearchLookUpEdit1View.Name = "repositoryItemSearchLookUpEdit1View";
-            this.colcodice.Caption = "Codice";
-            this.colcodice.FieldName = "codice";
-            this.colcodice.Name = "colcodice";
-            this.colcodice.Visible = true;
-            this.colcodice.VisibleIndex = 0;
-            this.coldescrizione.Caption = "Descrizione";
-            this.coldescrizione.FieldName = "descrizione";
-            this.coldescrizione.Name = "coldescrizione";
-            this.coldescrizione.Visible = true;
-            this.coldescrizione.VisibleIndex = 1;
-            this.coltarga.Caption = "Targa";
-            this.coltarga.FieldName = "targa";
-            this.coltarga.Name = "coltarga";
-            this.coltarga.Visible = true;
-            this.coltarga.VisibleIndex = 2;
-            this.coltelaio.Caption = "Telaio";
-            this.coltelaio.FieldName = "telaio";
-            this.coltelaio.Name = "coltelaio";
-            this.coltelaio.Visible = true;
-            this.coltelaio.VisibleIndex = 3;
-            this.colmatricola.Caption = "Matricola";
-            this.colmatricola.FieldName = "matricola";
-            this.colmatricola.Name = "colmatricola";
-            this.colmatricola.Visible = true;
-            this.colmatricola.VisibleIndex = 4;
             // 
             // ribbonPage1
             // 

@@ -12,7 +12,7 @@ namespace GestioneMezziDX.forms
 {
     /// <summary>
     /// Creates or edits a deadline kind (Scadenza) and its list of checks (ScadenzaControllo rows, one
-    /// Manutenzione each, ordered by seq), in the caller's unit of work. Salva commits it, stamped, so a
+    /// Manutenzione each, ordered by seq), in the caller's unit of work. Salva commits it, so a
     /// new one gets its id; Annulla (or closing the window) leaves everything as it was.
     /// </summary>
     public partial class FormScadenza : RibbonForm
@@ -109,27 +109,8 @@ namespace GestioneMezziDX.forms
         private void simpleButtonSalva_Click(object sender, EventArgs e)
         {
             Util.forzaUltimaModificaControllo(this);
-            if (string.IsNullOrEmpty(scadenza.nome))
-            {
-                MessageBox.Show("Attenzione inserire il nome della scadenza");
-                return;
-            }
-            if (righe.Any(c => c.idManutenzione == null))
-            {
-                MessageBox.Show("Attenzione scegliere la manutenzione di ogni controllo");
-                return;
-            }
+            // The deadline itself is stamped by the list holding it (added or changed); its checks here.
             Utente utente = Util.getUtente(unit, username);
-            if (scadenza.id == 0)
-            {
-                scadenza.dataIns = DateTime.Now;
-                scadenza.userIns = utente;
-            }
-            else
-            {
-                scadenza.dataMod = DateTime.Now;
-                scadenza.userMod = utente;
-            }
             foreach (ScadenzaControllo c in righe.Where(r => foto.ContainsKey(r) && !Schede.valori(r, campiControllo).SequenceEqual(foto[r])))
             {
                 c.dataMod = DateTime.Now;

@@ -280,17 +280,6 @@ namespace GestioneMezziDX.forms
             }
         }
 
-        private void gridScadenzaMezzo_DoubleClick(object sender, EventArgs e)
-        {
-            int[] selectedRows = gridScadenzaMezzo.GetSelectedRows();
-            if (selectedRows.Length == 1)
-            {
-                FormScadenzaMezzo formScad = new FormScadenzaMezzo(unitOfWork1, this.username);
-                formScad.editScadenza((ScadenzaMezzo)gridScadenzaMezzo.GetRow(selectedRows[0]));
-                formScad.ShowDialog();
-            }
-        }
-
         private void grid_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             barStaticItemModificato.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;

@@ -1673,7 +1673,6 @@ namespace GestioneMezziDX.forms
             this.gridScadenzaMezzo.OptionsView.ShowAutoFilterRow = true;
             this.gridScadenzaMezzo.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.coldata, DevExpress.Data.ColumnSortOrder.Ascending)});
-            this.gridScadenzaMezzo.DoubleClick += new System.EventHandler(this.gridScadenzaMezzo_DoubleClick);
             // 
             // coldata
             // 

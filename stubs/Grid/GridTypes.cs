@@ -92,7 +92,6 @@ namespace DevExpress.XtraGrid.Columns {
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); }
-        public GridColumn this[string fieldName] { get { foreach (var c in this) if (c.FieldName == fieldName || c.Name == fieldName) return c; return null; } }
     }
 
     public class GridColumnSortInfo {

@@ -31,7 +31,6 @@ namespace DevExpress.Utils {
     }
     public class SharedImageCollection : Component, ISupportInitialize {
         public void BeginInit() { } public void EndInit() { }
-        public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
         public Control ParentControl { get; set; }

@@ -206,7 +206,6 @@ namespace DevExpress.XtraBars.Ribbon {
     /// <summary>Show(point) pops up its item links as a context menu at that screen point.</summary>
     public class RibbonMiniToolbar : Component {
         ContextMenuStrip menu;
-        public RibbonMiniToolbar() { }
         public RibbonMiniToolbar(IContainer container) { container?.Add(this); }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public void Show(Point screenPoint) {
@@ -230,7 +229,6 @@ namespace DevExpress.XtraBars.Docking {
     public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
     public enum DockVisibility { Visible, Hidden, AutoHide }
     public class DockManager : Component, ISupportInitialize {
-        public DockManager() { }
         public DockManager(IContainer container) { container?.Add(this); }
         public ContainerControl Form { get; set; }
         public List<string> TopZIndexControls { get; } = new List<string>();

@@ -44,7 +44,6 @@ namespace DevExpress.XtraEditors.Repository {
         public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
-        public BorderStyles BorderStyle { get; set; }
         public override Control CreateEditor() => new TextEdit(this);
     }
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit {
@@ -74,7 +73,6 @@ namespace DevExpress.XtraEditors.Repository {
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
-        public object View { get; set; }
         public override Control CreateEditor() => new SearchLookUpEdit(this);
     }
 }
@@ -259,9 +257,8 @@ namespace DevExpress.XtraEditors {
     public class SearchLookUpEdit : ComboBox, IEditCore {
         readonly EditCore core;
         EditCore IEditCore.Core => core;
-        public SearchLookUpEdit() : this(null) { }
         internal SearchLookUpEdit(RepositoryItemSearchLookUpEdit p) {
-            Properties = p ?? new RepositoryItemSearchLookUpEdit();
+            Properties = p;
             DropDownStyle = ComboBoxStyle.DropDownList;
             core = new EditCore(this, Properties, ShowValue, ro => BackColor = ro ? SystemColors.Control : SystemColors.Window);
             core.Changed += (s, e) => EditValueChanged?.Invoke(this, e);
@@ -286,8 +283,6 @@ namespace DevExpress.XtraEditors {
         public RepositoryItemSearchLookUpEdit Properties { get; }
         [Bindable(true)] public object EditValue { get => core.Value; set => core.Set(value); }
         public event EventHandler EditValueChanged;
-        public object MenuManager { get; set; }
-        public object StyleController { get; set; }
         protected override void OnSelectedIndexChanged(EventArgs e) {
             base.OnSelectedIndexChanged(e);
             if (SelectedIndex >= 0) core?.FromUi(KeyOf(SelectedItem));

@@ -158,6 +158,5 @@ namespace DevExpress.XtraTab {
     public class XtraTabControl : TabControl, ISupportInitialize {
         public void BeginInit() { } public void EndInit() { }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
-        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
     }
 }

@@ -108,7 +108,6 @@ namespace DevExpress.Xpo
         internal readonly List<XPBaseCollection> collections = new List<XPBaseCollection>();
 
         public Session() { }
-        public Session(IDataLayer layer) { dataLayer = layer; }
         public Session(IContainer container) { if (container != null) container.Add(this); }
         public static Session DefaultSession { get { return XpoDefault.Session; } }
         public IDataLayer DataLayer { get { return dataLayer ?? (dataLayer = XpoDefault.DataLayer); } set { dataLayer = value; } }
@@ -227,8 +226,6 @@ namespace DevExpress.Xpo
 
     public class UnitOfWork : Session
     {
-        public UnitOfWork() { }
-        public UnitOfWork(IDataLayer layer) : base(layer) { }
         public UnitOfWork(IContainer container) : base(container) { }
     }
 }

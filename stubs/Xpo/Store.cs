@@ -107,7 +107,6 @@ namespace DevExpress.Xpo
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Class)]
     public sealed class PersistentAttribute : Attribute
     {
-        public PersistentAttribute() { }
         public PersistentAttribute(string mapTo) { MapTo = mapTo; }
         public string MapTo { get; private set; }
     }

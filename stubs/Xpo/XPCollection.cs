@@ -170,13 +170,11 @@ namespace DevExpress.Xpo
 
     public class XPCollection : XPBaseCollection
     {
-        public XPCollection() { }
         public XPCollection(IContainer container) { if (container != null) container.Add(this); }
     }
 
     public class XPCollection<T> : XPBaseCollection, IEnumerable<T> where T : class
     {
-        public XPCollection() { }
         public XPCollection(Session session) : this(session, true) { }
         public XPCollection(Session session, bool loadingEnabled) { LoadingEnabled = loadingEnabled; Session = session; }
         internal XPCollection(Session session, XPLiteObject owner, XPMember ownerRef) : base(session, owner, ownerRef) { }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ public class DeadlineTests : IDisposable
     public DeadlineTests()
     {
         TestEnv.NewStore();
-        u = new UnitOfWork();
+        u = new UnitOfWork(new Container());
         mezzo = new Mezzo(u) { codice = "M1", idStato = u.GetObjectByKey<TbStatoMezzo>(1), km = 100, dataKm = new DateTime(2024, 6, 1) };
         mezzo.userIns = GestioneMezziDX.util.Util.getUtente(u, "admin");
         ponte = new Cantiere(u) { codice = 1, cantiere = "Ponte" };
@@ -45,7 +46,7 @@ public class DeadlineTests : IDisposable
     static void Click(object form, string item) { F<BarItem>(form, item).PerformClick(); }
     static ScadenzaModule Module(Form f) { return F<ScadenzaModule>(f, "scadenzaModule1"); }
     static EsitoScadenzaMezzoControllo[] Checks(Form f) { return ((IEnumerable)F<DevExpress.XtraGrid.GridControl>(Module(f), "gridControlControlli").DataSource).Cast<EsitoScadenzaMezzoControllo>().ToArray(); }
-    static UnitOfWork Fresh() { return new UnitOfWork(); }
+    static UnitOfWork Fresh() { return new UnitOfWork(new Container()); }
     static Action<Form> Yes = TestEnv.Answer(DialogResult.Yes), No = TestEnv.Answer(DialogResult.No), Ok = TestEnv.Answer(DialogResult.OK);
 
     /// <summary>GridForm's Nuova manutenzione on the vehicle list, with the kind chosen; the handlers drive the windows it opens.</summary>
@@ -166,7 +167,7 @@ public class DeadlineTests : IDisposable
             Click(f, "barButtonItemSalvaChiudi");
         });
         Assert.Equal("Scheda officina", preview.Text);
-        Assert.Single(preview.Controls[0].Controls.OfType<PictureBox>());
+        Assert.Equal("nota", preview.Controls[0].Controls[0].Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single().SubItems[8].Text);
         preview.Dispose();
     }
 
@@ -206,6 +207,9 @@ public class DeadlineTests : IDisposable
     {
         var g = ListTests.Open(ref main, TipoGiglia.Scadenza, "admin");
         int before = ListTests.Rows(g).Length;
+        TestEnv.OnDialogs(f => F<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonAnnulla").PerformClick());
+        Click(g, "barButtonItemNuovo");                    // closed unsaved: not added
+        Assert.Equal(before, ListTests.Rows(g).Length);
         TestEnv.OnDialogs(f => {
             F<DevExpress.XtraEditors.TextEdit>(f, "textEditNome").EditValue = "Collaudo";
             F<DevExpress.XtraEditors.SpinEdit>(f, "spinEditCadenza").EditValue = 365m;
@@ -218,6 +222,7 @@ public class DeadlineTests : IDisposable
         });
         Click(g, "barButtonItemNuovo");
         Assert.Equal(before + 1, ListTests.Rows(g).Length);
+        Click(g, "barButtonItemSave");                     // the list stamps the kind it adds
         var s = Fresh().Query<Scadenza>().Single(x => x.nome == "Collaudo");
         Assert.True(s.id > 0);
         Assert.Equal(new object[] { 365, true, 3, "admin", "Luci" }, new object[] { s.cadenza, s.avviso, s.idTipo.id, s.userIns.nome, s.ScadenzaControllos.Single().idManutenzione.manutenzione });

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Collections;
 using System.IO;
 using System.Linq;
@@ -23,7 +24,7 @@ public class FormMezzoTests : IDisposable
     FormPrincipale main;
     GridForm list;
 
-    public FormMezzoTests() { TestEnv.NewStore(); u = new UnitOfWork(); }
+    public FormMezzoTests() { TestEnv.NewStore(); u = new UnitOfWork(new Container()); }
     public void Dispose()
     {
         foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is FormMezzo).ToList()) f.Dispose();
@@ -67,7 +68,7 @@ public class FormMezzoTests : IDisposable
         Assert.Equal("NUOVO", f.Text);
         Assert.True(f.Visible && !f.Modal);
         Assert.Equal(DefaultBoolean.False, F<DataLayoutControl>(f, "dataLayoutControl4").OptionsView.IsReadOnly);
-        using (var fresh = new UnitOfWork())
+        using (var fresh = new UnitOfWork(new Container()))
         {
             Assert.NotNull(fresh.GetObjectByKey<Mezzo>(m.id));
             Assert.Equal(new[] { 2, 3, 4 }, fresh.Query<Notifica>().Where(n => n.mezzo.id == m.id && n.descrizione == "Nuovo mezzo ").Select(n => n.idLivello).OrderBy(l => l).ToArray());
@@ -171,7 +172,7 @@ public class FormMezzoTests : IDisposable
         Type(f, "comboBoxEditConducente", 0, true);
         Click(f, "barButtonItemSave");
         Assert.False(F<bool>(f, "bModificato"));
-        using (var fresh = new UnitOfWork())
+        using (var fresh = new UnitOfWork(new Container()))
         {
             var saved = fresh.GetObjectByKey<Mezzo>(m.id);
             Assert.Equal(new object[] { "M2", "Ponte", "Mario", "rosso", "CC1" }, new object[] { saved.codice, saved.idCantiere.cantiere, saved.idConducente.nome, fresh.GetObjectByKey<MezzoDatiOfficina>(m.id).colore, fresh.GetObjectByKey<MezzoDatiAmministrativi>(m.id).centroDiCosto });
@@ -182,7 +183,7 @@ public class FormMezzoTests : IDisposable
         Type(f, "textEdit33", "blu");
         Click(f, "barButtonItemSalvaChiudi");
         Assert.True(f.IsDisposed || !f.Visible);
-        using (var fresh = new UnitOfWork()) Assert.Equal("blu", fresh.GetObjectByKey<MezzoDatiOfficina>(m.id).colore);
+        using (var fresh = new UnitOfWork(new Container())) Assert.Equal("blu", fresh.GetObjectByKey<MezzoDatiOfficina>(m.id).colore);
     }
 
     [Fact]
@@ -201,7 +202,7 @@ public class FormMezzoTests : IDisposable
         Click(f, "barButtonItemCancel");
         Assert.True(TestEnv.AllAnswered && !f.Visible);
         Click(list, "barButtonItemSave");
-        using (var fresh = new UnitOfWork()) Assert.Equal("AB123CD", fresh.GetObjectByKey<Mezzo>(m.id).targa);
+        using (var fresh = new UnitOfWork(new Container())) Assert.Equal("AB123CD", fresh.GetObjectByKey<Mezzo>(m.id).targa);
         var g = Open("M1");
         Click(g, "barButtonItemCancel");
         Assert.False(g.Visible);
@@ -239,7 +240,7 @@ public class FormMezzoTests : IDisposable
         Click(f, "barButtonItemNuovaManutenzione");
         Assert.True(TestEnv.AllAnswered);
         Assert.Equal(1, Rows(f, "gridScadenze"));
-        using (var fresh = new UnitOfWork())
+        using (var fresh = new UnitOfWork(new Container()))
         {
             var saved = fresh.GetObjectByKey<Mezzo>(m.id);
             Assert.Equal(Tuple.Create(new DateTime(2024, 7, 1), "Ponte"), Tuple.Create(saved.dataKm, saved.idCantiere.cantiere));
@@ -265,7 +266,7 @@ public class FormMezzoTests : IDisposable
         Assert.True(TestEnv.AllAnswered);
         Assert.Equal("prima", opened);
         Assert.Equal(0, Rows(f, "gridScadenze"));
-        using (var fresh = new UnitOfWork()) Assert.Empty(fresh.Query<ScadenzaMezzo>());
+        using (var fresh = new UnitOfWork(new Container())) Assert.Empty(fresh.Query<ScadenzaMezzo>());
     }
 
     [Fact]
@@ -313,7 +314,7 @@ public class FormMezzoTests : IDisposable
         TestEnv.OnDialogs(pick, TestEnv.Answer(DialogResult.Yes));
         Click(f, "barButtonItemNuovoDoc");
         Assert.True(TestEnv.AllAnswered);
-        using (var fresh = new UnitOfWork()) Assert.Equal("admin", fresh.Query<Documento>().Single().userMod.nome);
+        using (var fresh = new UnitOfWork(new Container())) Assert.Equal("admin", fresh.Query<Documento>().Single().userMod.nome);
 
         F<GridView>(f, "gridDocumento").FocusedRowHandle = 0;
         Raise(F<Control>(f, "gridControl1"), "DoubleClick");
@@ -324,7 +325,7 @@ public class FormMezzoTests : IDisposable
         Click(f, "barButtonItemEliminaDoc");
         Assert.True(TestEnv.AllAnswered);
         Assert.False(File.Exists(copy));
-        using (var fresh = new UnitOfWork()) Assert.Empty(fresh.Query<Documento>());
+        using (var fresh = new UnitOfWork(new Container())) Assert.Empty(fresh.Query<Documento>());
         Assert.Equal(0, Rows(f, "gridDocumento"));
     }
 

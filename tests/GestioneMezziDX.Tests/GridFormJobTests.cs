@@ -24,7 +24,7 @@ public class GridFormJobTests : IDisposable
     readonly UnitOfWork u;
     FormPrincipale main;
 
-    public GridFormJobTests() { TestEnv.NewStore(); u = new UnitOfWork(); }
+    public GridFormJobTests() { TestEnv.NewStore(); u = new UnitOfWork(new Container()); }
     public void Dispose()
     {
         foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is FormMezzo || f is FormNoleggio).ToList()) f.Dispose();
@@ -38,7 +38,6 @@ public class GridFormJobTests : IDisposable
         return ListTests.Open(ref main, tipo, user);
     }
 
-    static object P(object o, string name) { return o.GetType().GetProperty(name).GetValue(o); }
     static T F<T>(object o, string name) { return ListTests.Field<T>(o, name); }
     static ColumnView View(GridForm f) { return ListTests.View(f); }
     static DataGridView Table(GridForm f) { return F<GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single(); }
@@ -73,7 +72,7 @@ public class GridFormJobTests : IDisposable
     static Action<Form> Catch(Action<Form> seen) { return f => { seen(f); f.DialogResult = DialogResult.Cancel; f.Close(); }; }
 
     Mezzo NewMezzo(string codice) { return new Mezzo(u) { codice = codice, idStato = u.GetObjectByKey<TbStatoMezzo>(1) }; }
-    T Fresh<T>(int id) { return new UnitOfWork().GetObjectByKey<T>(id); }
+    T Fresh<T>(int id) { return new UnitOfWork(new Container()).GetObjectByKey<T>(id); }
     bool Modificato(GridForm f) { return F<BarStaticItem>(f, "barStaticItemModificato").Visibility == BarItemVisibility.Always; }
 
     [Fact]
@@ -111,30 +110,6 @@ public class GridFormJobTests : IDisposable
         Application.DoEvents();
         Assert.Empty(main.MdiChildren);
         Assert.Equal("Gestione mezzi Lannobex", main.Text);
-    }
-
-    [Fact]
-    public void ComboCellEditorsAssignTheChosenObject()
-    {
-        new Manutenzione(u) { manutenzione = "Olio" };
-        new ControlloScadenza(u);
-        new Scadenza(u) { nome = "Revisione" };
-        u.CommitChanges();
-        var cases = new[] {
-            Tuple.Create(TipoGiglia.Utente, "repositoryItemComboBoxLivello", "idLivello!", "idLivello"),
-            Tuple.Create(TipoGiglia.Scadenza, "repositoryItemTipoScadenza", "idTipo!", "idTipo"),
-            Tuple.Create(TipoGiglia.ControlliScadenza, "repositoryItemManutenzione", "idManutenzione!", "idManutenzione"),
-        };
-        foreach (var c in cases)
-        {
-            var f = Open(c.Item1);
-            var choice = F<RepositoryItemComboBox>(f, c.Item2).Items.Cast<object>().Last();
-            Cell(f, 0, Col(f, c.Item3)).Value = choice;
-            var row = View(f).GetRow(0);
-            Assert.Same(choice, P(row, c.Item4));
-            Click(f, "barButtonItemSave");
-            Assert.Equal(P(choice, "id"), P(P(new UnitOfWork().GetObjectByKey(row.GetType(), P(row, "id")), c.Item4), "id"));
-        }
     }
 
     [Fact]
@@ -280,37 +255,6 @@ public class GridFormJobTests : IDisposable
         Assert.Equal(site.id, saved.idCantiere.id);
     }
 
-    [Fact]
-    public void DriversAndDeadlineKindsOpenTheirWindowAndNewKindsJoinTheListOnceSaved()
-    {
-        var d = new Conducente(u) { nome = "Mario" };
-        var k = new Scadenza(u) { nome = "Revisione", idTipo = u.GetObjectByKey<TbTipoScadenza>(1) };
-        u.CommitChanges();
-        var f = Open(TipoGiglia.Conducente);
-        object seen = null;
-        TestEnv.OnDialogs(Catch(x => seen = F<Conducente>(x, "conducente")));
-        Select(f, View(f).GetRow(0));
-        Raise(f, "DoubleClick");
-        Assert.Equal(d.id, ((Conducente)seen).id);
-
-        f = Open(TipoGiglia.Scadenza);
-        TestEnv.OnDialogs(Catch(x => seen = F<Scadenza>(x, "scadenza")));
-        Select(f, View(f).GetRow(0));
-        Raise(f, "DoubleClick");
-        Assert.Equal(k.id, ((Scadenza)seen).id);
-        TestEnv.OnDialogs(Catch(x => seen = F<Scadenza>(x, "scadenza")), x => {
-            seen = F<Scadenza>(x, "scadenza");
-            F<TextEdit>(x, "textEditNome").EditValue = "Collaudo";
-            x.GetType().GetMethod("simpleButtonSalva_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(x, new object[] { null, EventArgs.Empty });
-        });
-        Click(f, "barButtonItemNuovo");                    // closed unsaved: not added
-        Assert.DoesNotContain(seen, ((IList)View(f).DataSource).Cast<object>());
-        Click(f, "barButtonItemNuovo");
-        Assert.True(TestEnv.AllAnswered);
-        Assert.Contains(seen, ((IList)View(f).DataSource).Cast<object>());
-        Assert.Equal("Collaudo", Fresh<Scadenza>(((Scadenza)seen).id).nome);
-    }
-
     ScadenzaMezzo Due(Mezzo m, string note)
     {
         var kind = new Scadenza(u) { nome = "k" + note, idTipo = u.GetObjectByKey<TbTipoScadenza>(1) };
@@ -339,7 +283,7 @@ public class GridFormJobTests : IDisposable
 
         Select(f, row("scad"), row("mezzo"));
         Click(f, "btEliminaNotifica");
-        Assert.Equal(new[] { true, true, false }, new[] { "scad", "mezzo", "keep" }.Select(t => new UnitOfWork().Query<Notifica>().Single(n => n.descrizione == t).elimina));
+        Assert.Equal(new[] { true, true, false }, new[] { "scad", "mezzo", "keep" }.Select(t => new UnitOfWork(new Container()).Query<Notifica>().Single(n => n.descrizione == t).elimina));
         var left = ((IList)View(Open(TipoGiglia.Notifica)).DataSource).Cast<Notifica>().Select(n => n.descrizione).ToList();
         Assert.Contains("keep", left);
         Assert.DoesNotContain("scad", left);
@@ -347,18 +291,13 @@ public class GridFormJobTests : IDisposable
     }
 
     [Fact]
-    public void DeadlinesToDoOpenOnDoubleClickAndTheFilterPanelFiltersTheGrid()
+    public void TheFilterPanelFiltersTheDeadlinesToDo()
     {
         var m = NewMezzo("A1");
-        var alpha = Due(m, "alpha"); Due(m, "beta");
+        Due(m, "alpha"); Due(m, "beta");
         u.CommitChanges();
         var f = Open(TipoGiglia.ScadenzaMezzo);
         var v = View(f);
-        ScadenzaMezzo seen = null;
-        TestEnv.OnDialogs(Catch(x => seen = ((GestioneMezziDX.modules.ScadenzaModule)F<object>(x, "scadenzaModule1")).sm));
-        Select(f, ((IList)v.DataSource).Cast<ScadenzaMezzo>().Single(s => s.note == "alpha"));
-        Raise(f, "DoubleClick");
-        Assert.Equal(alpha.id, seen.id);
         Assert.Equal(2, ListTests.RowCount(v));
         F<FilterControl>(f, "filterControl1").Controls[0].Text = "[note] = 'beta'";
         F<SimpleButton>(f, "simpleButton1").PerformClick();

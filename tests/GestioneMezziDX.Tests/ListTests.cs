@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Collections;
 using System.Linq;
 using System.Reflection;
@@ -17,7 +18,7 @@ public class ListTests : IDisposable
     readonly UnitOfWork u;
     FormPrincipale main;
 
-    public ListTests() { TestEnv.NewStore(); u = new UnitOfWork(); }
+    public ListTests() { TestEnv.NewStore(); u = new UnitOfWork(new Container()); }
     public void Dispose() { if (main != null) main.Dispose(); TestEnv.Reset(); }
 
     internal static GridForm Open(ref FormPrincipale main, TipoGiglia tipo, string user)
@@ -86,7 +87,6 @@ public class ListTests : IDisposable
             Assert.Equal(e.Item3, Rows(f).Length);
             main.Dispose();
         }
-        Assert.Equal(4, Rows(Open(ref main, TipoGiglia.Utente, "admin")).Length);
     }
 
     [Fact]

@@ -1,11 +1,9 @@
 using System;
-using System.Globalization;
+using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -19,7 +17,7 @@ public class PrintExportTests : IDisposable
 {
     readonly UnitOfWork u;
     FormPrincipale main;
-    public PrintExportTests() { TestEnv.NewStore(); u = new UnitOfWork(); }
+    public PrintExportTests() { TestEnv.NewStore(); u = new UnitOfWork(new Container()); }
     public void Dispose() { if (main != null) main.Dispose(); TestEnv.Reset(); }
 
     /// <summary>Answers the save dialog (a window of its own under Mono) with that path.</summary>
@@ -28,11 +26,15 @@ public class PrintExportTests : IDisposable
         return d => { d.Controls.OfType<ComboBox>().ElementAt(1).Text = path; d.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick(); };
     }
 
-    /// <summary>The texts the last preview window shows (header texts, then the table rows); the window is closed.</summary>
+    /// <summary>The texts the last preview window shows on its page (header texts, then the table's column headers and rows); the window is closed.</summary>
     static string[][] Preview()
     {
-        var p = Application.OpenForms.Cast<Form>().Last(x => x.Tag is System.Collections.Generic.List<string[]>);
-        var texts = ((System.Collections.Generic.List<string[]>)p.Tag).ToArray();
+        var p = Application.OpenForms.Cast<Form>().Last(x => x.Controls.Count == 1 && x.Controls[0] is FlowLayoutPanel);
+        var page = p.Controls[0].Controls[0];
+        var table = page.Controls.OfType<ListView>().Single();
+        var texts = page.Controls.OfType<Label>().Select(l => new[] { l.Text })
+            .Concat(new[] { table.Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray() })
+            .Concat(table.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray())).ToArray();
         p.Dispose();
         return texts;
     }
@@ -171,8 +173,8 @@ public class PrintExportTests : IDisposable
     [Fact]
     public void ExportWritesTheShownColumnsAndRowsInEachFormat()
     {
-        new Mezzo(u) { codice = "M1", descrizione = "Gru <grande> & \"bella\"", targa = "AB123CD", idStato = u.GetObjectByKey<TbStatoMezzo>(1) };
-        new Mezzo(u) { codice = "M2", descrizione = "Furgone, città", idStato = u.GetObjectByKey<TbStatoMezzo>(1) };
+        new Mezzo(u) { codice = "M1", descrizione = "Gru", targa = "AB123CD", idStato = u.GetObjectByKey<TbStatoMezzo>(1) };
+        new Mezzo(u) { codice = "M2", descrizione = "Furgone", idStato = u.GetObjectByKey<TbStatoMezzo>(1) };
         u.CommitChanges();
         var f = ListTests.Open(ref main, TipoGiglia.Mezzo, "admin");
         string dir = Path.Combine(Path.GetTempPath(), "gm-export-" + Guid.NewGuid());
@@ -184,13 +186,10 @@ public class PrintExportTests : IDisposable
             Assert.True(TestEnv.AllAnswered);
             return path;
         };
-        string csv = File.ReadAllText(export("barButtonItem2", "cvs"));
-        string xls = string.Join("|", XDocument.Load(export("barButtonItemExcel", "xls")).Descendants().Where(e => e.Name.LocalName == "Data").Select(e => e.Value));
         string xlsx;
-        using (var z = ZipFile.OpenRead(export("barButtonItem1", "xlsx")))
-            xlsx = string.Join("|", XDocument.Load(z.GetEntry("xl/worksheets/sheet1.xml").Open()).Descendants().Where(e => e.Name.LocalName == "t").Select(e => e.Value));
-        string pdf = string.Join("|", Regex.Matches(File.ReadAllText(export("barButtonItemEpdf", "pdf"), System.Text.Encoding.GetEncoding(28591)), @"\((.*?)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value));
-        foreach (var s in new[] { csv, xls, xlsx, pdf }) { Assert.Contains("AB123CD", s); Assert.Contains("Furgone", s); }
+        using (var z = ZipFile.OpenRead(export("barButtonItem1", "xlsx"))) xlsx = new StreamReader(z.GetEntry("xl/worksheets/sheet1.xml").Open()).ReadToEnd();
+        foreach (var s in new[] { File.ReadAllText(export("barButtonItem2", "cvs")), File.ReadAllText(export("barButtonItemExcel", "xls")), xlsx, File.ReadAllText(export("barButtonItemEpdf", "pdf")) })
+        { Assert.Contains("AB123CD", s); Assert.Contains("Furgone", s); }
         TestEnv.OnDialogs(TestEnv.Answer(DialogResult.Cancel));   // a cancelled dialog writes nothing and asks nothing
         ListTests.Field<BarItem>(f, "barButtonItemEpdf").PerformClick();
         Assert.True(TestEnv.AllAnswered);

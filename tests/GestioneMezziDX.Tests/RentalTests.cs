@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -22,7 +23,7 @@ public class RentalTests : IDisposable
     public RentalTests()
     {
         TestEnv.NewStore();
-        u = new UnitOfWork();
+        u = new UnitOfWork(new Container());
         new Cantiere(u) { codice = 7, cantiere = "Ponte" };
         new Cantiere(u) { codice = 8, cantiere = "Diga" };
         new TbProprietarioNoleggio(u) { nome = "NOLO" };
@@ -48,7 +49,7 @@ public class RentalTests : IDisposable
     static void Date(object form, string editor, DateTime? d) { var c = F<DateEdit>(form, editor); c.Focus(); c.EditValue = d; }
     /// <summary>Answers a message box with r, noting its text.</summary>
     Action<Form> Say(DialogResult r = DialogResult.OK) { return b => { said.Add(TestEnv.Message(b)); b.DialogResult = r; }; }
-    static Noleggio Stored(int id) { return new UnitOfWork().GetObjectByKey<Noleggio>(id); }
+    static Noleggio Stored(int id) { return new UnitOfWork(new Container()).GetObjectByKey<Noleggio>(id); }
 
     GridForm Open(TipoGiglia tipo) { u.CommitChanges(); return list = ListTests.Open(ref main, tipo, "admin"); }
     /// <summary>Nuovo in the rentals list; the rental window goes to drive, then the message boxes it opens to the answers.</summary>
@@ -105,7 +106,7 @@ public class RentalTests : IDisposable
         Assert.Single(ListTests.Rows(list), n);
         Assert.Equal("Ponte", Stored(n.id).idCantiere.cantiere);
         Assert.Equal("M1", Stored(n.id).codice);
-        Assert.Equal("Ponte", new UnitOfWork().GetObjectByKey<Mezzo>(m.id).idCantiere.cantiere);
+        Assert.Equal("Ponte", new UnitOfWork(new Container()).GetObjectByKey<Mezzo>(m.id).idCantiere.cantiere);
     }
 
     [Fact]
@@ -220,7 +221,7 @@ public class RentalTests : IDisposable
         Click(f, "barButtonItemSave");
         Assert.Equal(new[] { "Aggiorno il cantiere corrente del mezzo?" }, said);
         Assert.Equal("Diga", Stored(r.id).idCantiere.cantiere);
-        Assert.Equal("Ponte", new UnitOfWork().GetObjectByKey<Mezzo>(m.id).idCantiere.cantiere);
+        Assert.Equal("Ponte", new UnitOfWork(new Container()).GetObjectByKey<Mezzo>(m.id).idCantiere.cantiere);
     }
 
     [Fact]
@@ -258,7 +259,7 @@ public class RentalTests : IDisposable
             ((CheckEdit)ed(f, "flgAttivo")).Focus(); ((CheckEdit)ed(f, "flgAttivo")).Checked = false;
             Click(f, "barButtonItemSave");
         });
-        var s = new UnitOfWork().GetObjectByKey<Conducente>(d.id);
+        var s = new UnitOfWork(new Container()).GetObjectByKey<Conducente>(d.id);
         Assert.Equal(new object[] { "Luigi", false, "admin", true }, new object[] { s.nome, s.flgAttivo, s.userMod.nome, s.dataMod >= before });
         open(f => {
             ed(f, "cognome").Focus(); ed(f, "cognome").Text = "Verdi";
@@ -266,7 +267,7 @@ public class RentalTests : IDisposable
             Click(f, "barButtonItemCancel");
         });
         Assert.Equal("Rossi", ((Conducente)ListTests.Rows(list)[0]).cognome);
-        Assert.Equal("Rossi", new UnitOfWork().GetObjectByKey<Conducente>(d.id).cognome);
+        Assert.Equal("Rossi", new UnitOfWork(new Container()).GetObjectByKey<Conducente>(d.id).cognome);
     }
 
     static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
