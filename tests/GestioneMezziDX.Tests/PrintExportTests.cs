@@ -32,7 +32,7 @@ public class PrintExportTests : IDisposable
         var p = Application.OpenForms.Cast<Form>().Last(x => x.Controls.Count == 1 && x.Controls[0] is FlowLayoutPanel);
         var page = p.Controls[0].Controls[0];
         var table = page.Controls.OfType<ListView>().Single();
-        var texts = page.Controls.OfType<Label>().Select(l => new[] { l.Text })
+        var texts = page.Controls.OfType<Label>().Reverse().Select(l => new[] { l.Text })   // each text is put over the ones before
             .Concat(new[] { table.Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray() })
             .Concat(table.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray())).ToArray();
         p.Dispose();
