@@ -92,10 +92,10 @@ namespace DevExpress.XtraLayout {
         }
         protected override void OnCreateControl() { base.OnCreateControl(); Arrange(); }
 
-        /// <summary>Hides the hidden items' controls, then adds captions, group frames and tab headers.</summary>
+        /// <summary>Hides the hidden items' controls (they are not validated, so their bindings write nothing back), then adds captions, group frames and tab headers.</summary>
         void Arrange() {
             if (arranged) return; arranged = true;
-            foreach (var i in HiddenItems.SelectMany(h => h.ControlItems)) i.Control.Visible = false;
+            foreach (var i in HiddenItems.SelectMany(h => h.ControlItems)) { i.Control.Visible = false; i.Control.CausesValidation = false; }
             if (Root != null) Arrange(Root, true);
         }
         void Arrange(BaseLayoutItem item, bool root) {

@@ -186,6 +186,30 @@ public class FormMezzoTests : IDisposable
     }
 
     [Fact]
+    public void NewVehicleKeepsStateDriverAndCategoryAfterClosingAndSavingTheList()
+    {
+        new TbCategoriaAmministrativa(u) { categoria = "A" };
+        new Conducente(u) { nome = "Mario" };
+        u.CommitChanges();
+        var f = Open(null);
+        Click(f, "btSblocca");
+        Type(f, "cmbEditStato", 0, true);
+        Type(f, "comboBoxEditConducente", 0, true);
+        Type(f, "cmbEditCategoriaAmm", 0, true);
+        Click(f, "barButtonItemSave");
+        var m = F<Mezzo>(f, "mezzo");
+        f.Close();
+        Application.DoEvents();
+        Click(list, "barButtonItemSave");
+        using (var fresh = new UnitOfWork())
+        {
+            var saved = fresh.GetObjectByKey<Mezzo>(m.id);
+            Assert.Equal("Attivo|Mario|A", saved.idStato?.stato + "|" + saved.idConducente?.nome + "|" + saved.idCategoriaAmministrativa?.categoria);
+            Assert.Empty(fresh.Query<Notifica>().Where(n => n.mezzo.id == m.id && n.descrizione.StartsWith("Cambio conducente")));  // the driver was set before the category
+        }
+    }
+
+    [Fact]
     public void AnnullaAsksOnlyWithUnsavedChanges()
     {
         Saved("M1");
