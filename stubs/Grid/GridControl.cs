@@ -31,7 +31,7 @@ namespace DevExpress.XtraGrid {
         int focused = InvalidRowHandle;
 
         public GridControl() {
-            dgv = new DataGridView {
+            dgv = new Table {
                 Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false, AutoGenerateColumns = false, RowHeadersWidth = 24, BackgroundColor = SystemColors.Window
             };
@@ -52,6 +52,9 @@ namespace DevExpress.XtraGrid {
             dgv.DoubleClick += (s, e) => { mainView?.RaiseDoubleClick(e); OnDoubleClick(e); };
             dgv.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(e); };
         }
+
+        /// <summary>The table: a right click leaves the selection and the focused row as they are.</summary>
+        sealed class Table : DataGridView { protected override void OnMouseDown(MouseEventArgs e) { if (e.Button != MouseButtons.Right) base.OnMouseDown(e); } }
 
         public object DataSource { get => dataSource; set { dataSource = value; MarkDirty(); } }
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; MarkDirty(); } }

@@ -245,6 +245,27 @@ public class GridFormJobTests : IDisposable
     }
 
     [Fact]
+    public void RightClickOnASelectedVehicleKeepsTheSelectionTheMiniToolbarMoves()
+    {
+        Mezzo a = NewMezzo("A1"), b = NewMezzo("B2"), c = NewMezzo("C3");
+        var site = new Cantiere(u) { codice = 2, cantiere = "Aperto" };
+        u.CommitChanges();
+        var f = Open(TipoGiglia.Mezzo);
+        var rows = ((IList)View(f).DataSource).Cast<Mezzo>().ToList();
+        Select(f, rows[0], rows[1]);
+        var t = Table(f);
+        var at = t.GetCellDisplayRectangle(0, t.RowCount - rows.Count + 1, false);
+        var right = new MouseEventArgs(MouseButtons.Right, 1, at.X + 5, at.Y + 5, 0);
+        foreach (var m in new[] { "OnMouseDown", "OnMouseUp" }) typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t, new object[] { right });
+        Application.DoEvents();
+        Assert.True(F<ContextMenuStrip>(F<object>(f, "ribbonMiniToolbar1"), "menu").Visible);
+        F<BarEditItem>(f, "barEditItem1").EditValue = F<RepositoryItemComboBox>(f, "repositoryItemComboBoxCantiere").Items[0];
+        TestEnv.OnDialogs(TestEnv.Answer(DialogResult.Yes));
+        Click(f, "barButtonItemNuovaDestinazione");
+        Assert.Equal(new[] { "Aperto", "Aperto", null }, new[] { a, b, c }.Select(m => Fresh<Mezzo>(m.id).idCantiere?.cantiere));
+    }
+
+    [Fact]
     public void NewMaintenanceNeedsAKindThenCarriesKmDateAndSiteOntoEachVehicle()
     {
         Mezzo a = NewMezzo("A1"), b = NewMezzo("B2");
