@@ -169,6 +169,8 @@ namespace DevExpress.XtraEditors {
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); core?.FromUi(Checked ? (object)Value : null); }
+        /// <summary>A click focuses the editor, also where its form lacks the focus (a ribbon's editor after another window closed), before picking the clicked part.</summary>
+        protected override void OnMouseDown(MouseEventArgs e) { if (!Focused) Focus(); base.OnMouseDown(e); }
     }
 
     public class SpinEdit : NumericUpDown, IEditCore {
