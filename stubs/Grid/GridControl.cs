@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid {
         readonly List<object> rows = new List<object>();
         List<GridColumn> shown = new List<GridColumn>();
         readonly Dictionary<byte[], Image> images = new Dictionary<byte[], Image>();
-        bool dirty = true, pending, syncing, newTop, hasNew; int busy;
+        bool dirty = true, pending, syncing, newTop, hasNew, resync; int busy;
         int focused = InvalidRowHandle;
 
         public GridControl() {
@@ -43,7 +43,8 @@ namespace DevExpress.XtraGrid {
             dgv.CellClick += (s, e) => { if (e.RowIndex >= 0 && Combo(e.ColumnIndex) != null && !dgv.ReadOnly && !dgv.Columns[e.ColumnIndex].ReadOnly) ShowCombo(e.RowIndex, e.ColumnIndex); };
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgv.Columns[e.ColumnIndex] is DataGridViewImageColumn && !dgv.ReadOnly && !dgv.Columns[e.ColumnIndex].ReadOnly) PickImage(e.RowIndex, e.ColumnIndex); };
             dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            dgv.CurrentCellChanged += (s, e) => { if (!syncing && dgv.CurrentCell != null) focused = ToHandle(dgv.CurrentCell.RowIndex); };
+            // while the table waits to be rebuilt after an edit its row indexes are stale: the edited row stays focused
+            dgv.CurrentCellChanged += (s, e) => { if (!syncing && !resync && dgv.CurrentCell != null) focused = ToHandle(dgv.CurrentCell.RowIndex); };
             dgv.ColumnHeaderMouseClick += (s, e) => SortBy(e.ColumnIndex);
             // on showing, the table makes its first row current: keep the first data row focused instead
             dgv.VisibleChanged += (s, e) => { if (dgv.Visible && IsHandleCreated) BeginInvoke((Action)(() => { if (focused == NewItemRowHandle && rows.Count > 0) focused = 0; ShowFocus(); })); };
@@ -207,10 +208,11 @@ namespace DevExpress.XtraGrid {
                 }));
                 rows.AddRange(q);
             }
-            if (busy > 0 && IsHandleCreated) BeginInvoke((Action)(() => { if (!IsDisposed) SyncGrid(); })); else SyncGrid();
+            if (busy > 0 && IsHandleCreated) { resync = true; BeginInvoke((Action)(() => { if (!IsDisposed) SyncGrid(); })); } else SyncGrid();
         }
         void SyncGrid() {
-            syncing = true;
+            syncing = true; resync = false;
+            int col = dgv.CurrentCell?.ColumnIndex ?? 0;  // the column the user is in, kept when the rows are rebuilt
             int n = dgv.ColumnCount == 0 ? 0 : rows.Count + (hasNew ? 1 : 0);
             if (dgv.RowCount != n) { if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit(); dgv.Rows.Clear(); if (n > 0) dgv.RowCount = n; }
             for (int i = 0; i < dgv.ColumnCount; i++) {
@@ -219,14 +221,14 @@ namespace DevExpress.XtraGrid {
             }
             syncing = false;
             if (!(focused >= 0 && focused < rows.Count)) focused = rows.Count > 0 ? 0 : InvalidRowHandle;
-            ShowFocus();
+            ShowFocus(col);
             dgv.Invalidate();
         }
-        void ShowFocus() {
+        void ShowFocus(int col = -1) {
             if (focused == InvalidRowHandle || dgv.ColumnCount == 0) return;
-            int r = ToRowIndex(focused);
-            if (r < 0 || r >= dgv.RowCount || (dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == r)) return;
-            try { syncing = true; dgv.CurrentCell = dgv.Rows[r].Cells[dgv.CurrentCell?.ColumnIndex ?? 0]; } catch (Exception) { } finally { syncing = false; }
+            int r = ToRowIndex(focused); if (col < 0) col = dgv.CurrentCell?.ColumnIndex ?? 0;
+            if (r < 0 || r >= dgv.RowCount || (dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == r && dgv.CurrentCell.ColumnIndex == col)) return;
+            try { syncing = true; dgv.CurrentCell = dgv.Rows[r].Cells[col]; } catch (Exception) { } finally { syncing = false; }
         }
         int ToHandle(int r) => newTop ? (r == 0 ? NewItemRowHandle : r - 1) : (hasNew && r == rows.Count ? NewItemRowHandle : r);
         int ToRowIndex(int h) => h == NewItemRowHandle ? (newTop ? 0 : rows.Count) : newTop ? h + 1 : h;

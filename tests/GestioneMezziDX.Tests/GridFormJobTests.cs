@@ -114,6 +114,24 @@ public class GridFormJobTests : IDisposable
     }
 
     [Fact]
+    public void TypingInTheNewRowKeepsTheCurrentCellWhereTheUserMovesOn()
+    {
+        new Cantiere(u) { codice = 0, cantiere = "Ponte" };  // listed before the new row's site (code 0 too)
+        u.CommitChanges();
+        var f = Open(TipoGiglia.Cantiere);
+        var t = Table(f); var v = View(f);
+        int ci = v.VisibleColumns.IndexOf(Col(f, "cantiere"));
+        t.CurrentCell = t.Rows[0].Cells[ci];                // the new item row at the top
+        t.BeginEdit(true);
+        t.EditingControl.Text = "Diga";
+        t.NotifyCurrentCellDirty(true);
+        t.CurrentCell = t.Rows[0].Cells[ci + 1];            // Tab
+        Application.DoEvents();
+        Assert.Equal("Diga", ((Cantiere)v.GetRow(v.FocusedRowHandle)).cantiere);
+        Assert.Equal(ci + 1, t.CurrentCell.ColumnIndex);
+    }
+
+    [Fact]
     public void ComboCellEditorsAssignTheChosenObject()
     {
         new Manutenzione(u) { manutenzione = "Olio" };
