@@ -283,9 +283,9 @@ namespace DevExpress.XtraGrid {
             dgv.Invalidate();
         }
         static string Format(GridColumn c, object raw) {
-            if (raw == null) return "";
+            if (raw == null || (raw is DateTime unset && unset == DateTime.MinValue)) return "";  // an unset date, whatever the format
             if (c.DisplayFormat.FormatType != Utils.FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString)) return c.DisplayFormat.Format(raw);
-            if (raw is DateTime d) return d == DateTime.MinValue ? "" : d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
+            if (raw is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
             return raw is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : raw.ToString();
         }
         object DisplayValue(int r, int ci) {
