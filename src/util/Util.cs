@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -17,14 +18,18 @@ namespace GestioneMezziDX.util
 
         /// <summary>
         /// Makes the editor being edited (the form's innermost active control, or the editor containing it)
-        /// post its value to its data bindings, so a save sees the last change.
+        /// post its value to its data bindings, so a save sees the last change. A value its field cannot take
+        /// (e.g. free text typed into a lookup combo) is refused: the field keeps its value and the editor shows it.
         /// </summary>
         public static void forzaUltimaModificaControllo(Form form)
         {
             Control c = form.ActiveControl;
             while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
             for (; c != null && c != form; c = c.Parent)
-                foreach (Binding b in c.DataBindings) b.WriteValue();
+                foreach (Binding b in c.DataBindings)
+                    try { b.WriteValue(); }
+                    catch (InvalidCastException) { b.ReadValue(); }
+                    catch (FormatException) { b.ReadValue(); }
         }
     }
 }

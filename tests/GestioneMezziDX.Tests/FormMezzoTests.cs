@@ -210,6 +210,25 @@ public class FormMezzoTests : IDisposable
     }
 
     [Fact]
+    public void FreeTextInALookupComboIsRefusedOnSalva()
+    {
+        var m = Saved("M1");
+        new Cantiere(u) { codice = 1, cantiere = "Ponte" };
+        u.CommitChanges();
+        var f = Open("M1");
+        Click(f, "btSblocca");
+        var c = F<ComboBoxEdit>(f, "cmbEditCantiere");
+        Type(f, "cmbEditCantiere", null);                // shows its tab
+        c.Focus();
+        Application.DoEvents();
+        c.Text = "Nessuno";                               // typed: no item
+        typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        Click(f, "barButtonItemSave");
+        Assert.Null(c.EditValue);
+        using (var fresh = new UnitOfWork()) Assert.Null(fresh.GetObjectByKey<Mezzo>(m.id).idCantiere);
+    }
+
+    [Fact]
     public void AnnullaAsksOnlyWithUnsavedChanges()
     {
         Saved("M1");
