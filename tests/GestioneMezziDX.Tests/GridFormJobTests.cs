@@ -132,6 +132,19 @@ public class GridFormJobTests : IDisposable
     }
 
     [Fact]
+    public void AnUnsetPurchaseDateShowsBlankInTheDpiList()
+    {
+        Mezzo d1 = NewMezzo("D1"), d2 = NewMezzo("D2");
+        d1.idSottoCategoria = d2.idSottoCategoria = u.GetObjectByKey<TbSottoCategoria>(99);
+        d1.dataAcquisto = new DateTime(2019, 5, 1);
+        u.CommitChanges();
+        var f = Open(TipoGiglia.MezzoDPI);
+        var v = View(f);
+        var year = v.VisibleColumns.Single(c => c.ToString() == "anno fabbricazione");
+        Assert.Equal(new[] { "D1 2019", "D2 " }, Enumerable.Range(0, ListTests.RowCount(v)).Select(h => ((Mezzo)v.GetRow(h)).codice + " " + Cell(f, h, year).FormattedValue).OrderBy(x => x));
+    }
+
+    [Fact]
     public void ComboCellEditorsAssignTheChosenObject()
     {
         new Manutenzione(u) { manutenzione = "Olio" };

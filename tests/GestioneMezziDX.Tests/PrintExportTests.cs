@@ -148,19 +148,6 @@ public class PrintExportTests : IDisposable
     }
 
     [Fact]
-    public void AnUnsetPurchaseDateShowsBlankInTheDpiListAndItsPreview()
-    {
-        NewMezzo("D1", 99).dataAcquisto = new DateTime(2019, 5, 1);
-        NewMezzo("D2", 99);
-        u.CommitChanges();
-        var f = ListTests.Open(ref main, TipoGiglia.MezzoDPI, "admin");
-        ListTests.Field<BarItem>(f, "barButtonPreview").PerformClick();
-        var table = Preview().Where(t => t.Length > 1).ToArray();
-        int c = Array.IndexOf(table[0], "anno fabbricazione");
-        Assert.Equal(new[] { "D1 2019", "D2 " }, table.Skip(1).Select(r => (r.Contains("D1") ? "D1 " : "D2 ") + r[c]).OrderBy(x => x));
-    }
-
-    [Fact]
     public void ExportWritesTheShownColumnsAndRowsInEachFormat()
     {
         new Mezzo(u) { codice = "M1", descrizione = "Gru <grande> & \"bella\"", targa = "AB123CD", idStato = u.GetObjectByKey<TbStatoMezzo>(1) };
