@@ -187,6 +187,49 @@ public class FormMezzoTests : IDisposable
     }
 
     [Fact]
+    public void NewVehicleKeepsStateDriverAndCategoryAfterClosingAndSavingTheList()
+    {
+        new TbCategoriaAmministrativa(u) { categoria = "A" };
+        new Conducente(u) { nome = "Mario" };
+        u.CommitChanges();
+        var f = Open(null);
+        Click(f, "btSblocca");
+        Type(f, "cmbEditStato", 0, true);
+        Type(f, "comboBoxEditConducente", 0, true);
+        Type(f, "cmbEditCategoriaAmm", 0, true);
+        Click(f, "barButtonItemSave");
+        var m = F<Mezzo>(f, "mezzo");
+        f.Close();
+        Application.DoEvents();
+        Click(list, "barButtonItemSave");
+        using (var fresh = new UnitOfWork(new Container()))
+        {
+            var saved = fresh.GetObjectByKey<Mezzo>(m.id);
+            Assert.Equal("Attivo|Mario|A", saved.idStato?.stato + "|" + saved.idConducente?.nome + "|" + saved.idCategoriaAmministrativa?.categoria);
+            Assert.Empty(fresh.Query<Notifica>().Where(n => n.mezzo.id == m.id && n.descrizione.StartsWith("Cambio conducente")));  // the driver was set before the category
+        }
+    }
+
+    [Fact]
+    public void FreeTextInALookupComboIsRefusedOnSalva()
+    {
+        var m = Saved("M1");
+        new Cantiere(u) { codice = 1, cantiere = "Ponte" };
+        u.CommitChanges();
+        var f = Open("M1");
+        Click(f, "btSblocca");
+        var c = F<ComboBoxEdit>(f, "cmbEditCantiere");
+        Type(f, "cmbEditCantiere", null);                // shows its tab
+        c.Focus();
+        Application.DoEvents();
+        c.Text = "Nessuno";                               // typed: no item
+        typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        Click(f, "barButtonItemSave");
+        Assert.Null(c.EditValue);
+        using (var fresh = new UnitOfWork(new Container())) Assert.Null(fresh.GetObjectByKey<Mezzo>(m.id).idCantiere);
+    }
+
+    [Fact]
     public void AnnullaAsksOnlyWithUnsavedChangesAndYesDropsThem()
     {
         var m = Saved("M1");

@@ -113,6 +113,37 @@ public class GridFormJobTests : IDisposable
     }
 
     [Fact]
+    public void TypingInTheNewRowKeepsTheCurrentCellWhereTheUserMovesOn()
+    {
+        new Cantiere(u) { codice = 0, cantiere = "Ponte" };  // listed before the new row's site (code 0 too)
+        u.CommitChanges();
+        var f = Open(TipoGiglia.Cantiere);
+        var t = Table(f); var v = View(f);
+        int ci = v.VisibleColumns.IndexOf(Col(f, "cantiere"));
+        t.CurrentCell = t.Rows[0].Cells[ci];                // the new item row at the top
+        t.BeginEdit(true);
+        t.EditingControl.Text = "Diga";
+        t.NotifyCurrentCellDirty(true);
+        t.CurrentCell = t.Rows[0].Cells[ci + 1];            // Tab
+        Application.DoEvents();
+        Assert.Equal("Diga", ((Cantiere)v.GetRow(v.FocusedRowHandle)).cantiere);
+        Assert.Equal(ci + 1, t.CurrentCell.ColumnIndex);
+    }
+
+    [Fact]
+    public void AnUnsetPurchaseDateShowsBlankInTheDpiList()
+    {
+        Mezzo d1 = NewMezzo("D1"), d2 = NewMezzo("D2");
+        d1.idSottoCategoria = d2.idSottoCategoria = u.GetObjectByKey<TbSottoCategoria>(99);
+        d1.dataAcquisto = new DateTime(2019, 5, 1);
+        u.CommitChanges();
+        var f = Open(TipoGiglia.MezzoDPI);
+        var v = View(f);
+        var year = v.VisibleColumns.Single(c => c.ToString() == "anno fabbricazione");
+        Assert.Equal(new[] { "D1 2019", "D2 " }, Enumerable.Range(0, ListTests.RowCount(v)).Select(h => ((Mezzo)v.GetRow(h)).codice + " " + Cell(f, h, year).FormattedValue).OrderBy(x => x));
+    }
+
+    [Fact]
     public void StampsInsertOnAddAndChangeOnlyOnSavedRows()
     {
         // list, insert stamp fields (none: the handler stamps only changes), change stamp fields, a field to edit
@@ -216,6 +247,27 @@ public class GridFormJobTests : IDisposable
         Assert.Null(rows[0].idCantiere);
         Click(f, "barButtonItemNuovaDestinazione");
         Assert.True(TestEnv.AllAnswered);
+        Assert.Equal(new[] { "Aperto", "Aperto", null }, new[] { a, b, c }.Select(m => Fresh<Mezzo>(m.id).idCantiere?.cantiere));
+    }
+
+    [Fact]
+    public void RightClickOnASelectedVehicleKeepsTheSelectionTheMiniToolbarMoves()
+    {
+        Mezzo a = NewMezzo("A1"), b = NewMezzo("B2"), c = NewMezzo("C3");
+        var site = new Cantiere(u) { codice = 2, cantiere = "Aperto" };
+        u.CommitChanges();
+        var f = Open(TipoGiglia.Mezzo);
+        var rows = ((IList)View(f).DataSource).Cast<Mezzo>().ToList();
+        Select(f, rows[0], rows[1]);
+        var t = Table(f);
+        var at = t.GetCellDisplayRectangle(0, t.RowCount - rows.Count + 1, false);
+        var right = new MouseEventArgs(MouseButtons.Right, 1, at.X + 5, at.Y + 5, 0);
+        foreach (var m in new[] { "OnMouseDown", "OnMouseUp" }) typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t, new object[] { right });
+        Application.DoEvents();
+        Assert.True(F<ContextMenuStrip>(F<object>(f, "ribbonMiniToolbar1"), "menu").Visible);
+        F<BarEditItem>(f, "barEditItem1").EditValue = F<RepositoryItemComboBox>(f, "repositoryItemComboBoxCantiere").Items[0];
+        TestEnv.OnDialogs(TestEnv.Answer(DialogResult.Yes));
+        Click(f, "barButtonItemNuovaDestinazione");
         Assert.Equal(new[] { "Aperto", "Aperto", null }, new[] { a, b, c }.Select(m => Fresh<Mezzo>(m.id).idCantiere?.cantiere));
     }
 
