@@ -63,8 +63,6 @@ public class GridFormJobTests : IDisposable
         foreach (var r in rows) { int h = all.First(i => v.GetRow(i) == r); var r2 = t.Rows[t.RowCount - all.Count + h]; if (t.SelectionMode == DataGridViewSelectionMode.FullRowSelect) r2.Selected = true; else r2.Cells[0].Selected = true; }
     }
 
-    /// <summary>The strings a message box holds (Mono's draws its message from a private field).</summary>
-    static string Texts(Form m) { return m.Text + "|" + string.Join("|", m.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(m))); }
 
     static T Opened<T>() where T : Form { Application.DoEvents(); return Application.OpenForms.OfType<T>().Last(); }
 
@@ -282,7 +280,7 @@ public class GridFormJobTests : IDisposable
         var rows = ((IList)View(f).DataSource).Cast<Mezzo>().ToList();
         Select(f, rows[0], rows[1]);
         string said = null;
-        TestEnv.OnDialogs(Catch(m => said = Texts(m)));
+        TestEnv.OnDialogs(Catch(m => said = TestEnv.Message(m)));
         Click(f, "barButtonItemNuovaManutenzione");
         Assert.True(TestEnv.AllAnswered);
         Assert.Contains("Selezionare un tipo di operazione", said);

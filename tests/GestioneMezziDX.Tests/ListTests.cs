@@ -116,12 +116,10 @@ public class ListTests : IDisposable
         Func<string[]> shown = () => Rows(Open(ref main, TipoGiglia.Notifica, "amministrazione")).Cast<Notifica>().Select(n => n.descrizione).OrderBy(d => d).ToArray();
         Assert.Equal(new[] { "mine" }, shown());
         main.Dispose();
-        Util(u, "amministrazione").idLivello2 = u.GetObjectByKey<TbLivelloUtente>(3);
+        GestioneMezziDX.util.Util.getUtente(u, "amministrazione").idLivello2 = u.GetObjectByKey<TbLivelloUtente>(3);
         u.CommitChanges();
         Assert.Equal(new[] { "mine", "second" }, shown());
     }
-
-    static Utente Util(Session s, string name) { return GestioneMezziDX.util.Util.getUtente(s, name); }
 
     [Fact]
     public void DeadlinesToDoByLevelTypeWithoutRetiredOrDeletedVehicles()
