@@ -157,11 +157,14 @@ namespace GestioneMezziDX.forms
                 // above. fileCopy.Exists was read before this copy and is not refreshed by it, so
                 // the branch below still tells a new file from a replaced one.
                 System.IO.File.Copy(fileDialog.FileName, destFolder + @"\" + fileI.Name, true);
-                // A new file adds a Documento row. A replaced file only updates the row whose path
-                // matches the destination, so one path never gets two rows.
-                if(!fileCopy.Exists)//aggiungo il documento
+                // A new file, or one with no row, adds a Documento row. A replaced file only updates
+                // the row whose path matches the destination, so one path never gets two rows. The
+                // existing row is found by its full path, built exactly as in the new-file branch;
+                // both must build the path the same way or the lookup misses.
+                GestioneMezziDX.dataXpo.GestioneMezzi.Documento doc = fileCopy.Exists ? unitOfWork1.Query<GestioneMezziDX.dataXpo.GestioneMezzi.Documento>().Where(d => d.path == destFolder + @"\" + fileI.Name).FirstOrDefault() : null;
+                if(doc == null)//aggiungo il documento
                 {
-                    GestioneMezziDX.dataXpo.GestioneMezzi.Documento doc=new GestioneMezziDX.dataXpo.GestioneMezzi.Documento(unitOfWork1);
+                    doc=new GestioneMezziDX.dataXpo.GestioneMezzi.Documento(unitOfWork1);
                     doc.idMezzo = mezzo;
                     doc.nome = fileI.Name;
                     doc.path = destFolder + @"\" + fileI.Name;
@@ -172,9 +175,6 @@ namespace GestioneMezziDX.forms
                 }
                 else
                 {
-                    // The existing row is found by its full path, built exactly as in the new-file
-                    // branch; both must build the path the same way or the lookup misses.
-                    GestioneMezziDX.dataXpo.GestioneMezzi.Documento doc = unitOfWork1.Query<GestioneMezziDX.dataXpo.GestioneMezzi.Documento>().Where(d => d.path == destFolder + @"\" + fileI.Name).FirstOrDefault();
                     doc.userMod = unitOfWork1.Query<GestioneMezziDX.dataXpo.GestioneMezzi.Utente>().Where(u => u.nome == username).FirstOrDefault();
                     doc.dataMod = DateTime.Now;
                 }

@@ -370,6 +370,11 @@ public class FormMezzoTests : IDisposable
         Assert.False(File.Exists(copy));
         using (var fresh = new UnitOfWork(new Container())) Assert.Empty(fresh.Query<Documento>());
         Assert.Equal(0, Rows(f, "gridDocumento"));
+
+        File.Copy(src, copy);  // a file put in the folder by hand has no row: attaching it over that one adds the row
+        TestEnv.OnDialogs(pick, TestEnv.Answer(DialogResult.Yes));
+        Click(f, "barButtonItemNuovoDoc");
+        using (var fresh = new UnitOfWork(new Container())) Assert.Equal("apri.sh", fresh.Query<Documento>().Single().nome);
     }
 
     [Fact]
