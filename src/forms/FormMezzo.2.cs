@@ -152,9 +152,10 @@ namespace GestioneMezziDX.forms
                 // the user above.
                 File.Copy(fileDialog.FileName, dest.destFolder + "\\" + dest.fileI.Name, true);
                 // FileInfo caches Exists on first read, so this still tells whether the file
-                // existed before the copy. A new file gets a new Documento; an overwrite only
-                // updates the audit fields of the record with the same path.
-                if (!froot.Exists)
+                // existed before the copy. A new file, or one with no record, gets a new Documento;
+                // an overwrite only updates the audit fields of the record with the same path.
+                Documento esistente = froot.Exists ? unitOfWork1.Query<Documento>().Where(d1 => d1.path == dest.destFolder + "\\" + dest.fileI.Name).FirstOrDefault() : null;
+                if (esistente == null)
                 {
                     Documento d = new Documento(unitOfWork1)
                     {
@@ -169,7 +170,7 @@ namespace GestioneMezziDX.forms
                 }
                 else
                 {
-                    Documento d = unitOfWork1.Query<Documento>().Where(d1 => d1.path == dest.destFolder + "\\" + dest.fileI.Name).FirstOrDefault(); ;
+                    Documento d = esistente;
                     d.userMod = unitOfWork1.Query<Utente>().Where(u => u.nome == this.username).FirstOrDefault();
                     d.dataMod = DateTime.Now;
                 }
