@@ -79,6 +79,7 @@ namespace GestioneMezziDX.forms
             styleFormatCondition3.Column = this.gridColumn5;
             styleFormatCondition3.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
             styleFormatCondition3.Expression = "1";
+            styleFormatCondition3.Value1 = 1;
             this.gridScadenze.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             styleFormatCondition3});
             this.gridScadenze.GridControl = this.gridControlScadenze;
