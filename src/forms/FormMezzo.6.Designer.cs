@@ -12,6 +12,7 @@ namespace GestioneMezziDX.forms
             styleFormatCondition1.Column = this.gridColumn5;
             styleFormatCondition1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
             styleFormatCondition1.Expression = "1";
+            styleFormatCondition1.Value1 = 1;
             this.gridScadenze.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             styleFormatCondition1});
             this.gridScadenze.GridControl = this.gridControlScadenze;

@@ -316,9 +316,12 @@ namespace DevExpress.XtraGrid {
                 if (fc.Appearance.Options.UseFont && fc.Appearance.Font != null) e.CellStyle.Font = fc.Appearance.Font;
             }
         }
-        /// <summary>Equal compares Column's value with Value1; an Expression of the form "[field]" (true) or "IsNullOrEmpty([field])" is tested.</summary>
+        /// <summary>Equal compares Column's value (a persistent object by its key, as XPO criteria do) with Value1; an Expression of the form "[field]" (true) or "IsNullOrEmpty([field])" is tested.</summary>
         bool ConditionMet(ColumnView v, StyleFormatCondition fc, object row) {
-            if (fc.Condition == FormatConditionEnum.Equal && fc.Column != null) { var x = GetCellValue(v, row, fc.Column); return x != null && fc.Value1 != null && x.ToString() == fc.Value1.ToString(); }
+            if (fc.Condition == FormatConditionEnum.Equal && fc.Column != null) {
+                var x = GetCellValue(v, row, fc.Column);
+                if (x is DevExpress.Xpo.XPLiteObject o) x = DevExpress.Xpo.XPClass.Get(o.GetType()).Key.Get(o);
+                return x != null && fc.Value1 != null && x.ToString() == fc.Value1.ToString(); }
             if (fc.Condition != FormatConditionEnum.Expression) return false;
             var m = Regex.Match(fc.Expression.Trim(), @"^(?<n>IsNullOrEmpty\()?\[(?<f>[^\]]+)\]\)?$");
             if (!m.Success) return false;
