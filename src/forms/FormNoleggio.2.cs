@@ -176,8 +176,7 @@ namespace GestioneMezziDX.forms
             SearchLookUpEdit it = sender as SearchLookUpEdit;
             if (it == null) return;
 
-            if (it.EditValue != null)
-                mproprio = unitOfWork1.GetObjectByKey<Mezzo>(it.EditValue);
+            mproprio = it.EditValue != null ? unitOfWork1.GetObjectByKey<Mezzo>(it.EditValue) : null;
             // bProprio still holds the previous state here, so the copied fields are cleared only
             // when switching away from an owned vehicle. It is updated just below.
             if (this.bProprio && mproprio == null)

@@ -289,6 +289,11 @@ namespace DevExpress.XtraEditors {
             base.OnSelectedIndexChanged(e);
             if (SelectedIndex >= 0) core?.FromUi(KeyOf(SelectedItem));
         }
+        /// <summary>Ctrl+Del empties the editor, as DevExpress's lookup editors allow.</summary>
+        protected override void OnKeyDown(KeyEventArgs e) {
+            base.OnKeyDown(e);
+            if (e.KeyData == (Keys.Control | Keys.Delete)) { SelectedIndex = -1; core.FromUi(null); }
+        }
     }
 
     public class PanelControl : Panel, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }

@@ -98,6 +98,9 @@ public class RentalTests : IDisposable
             foreach (var e in new[] { "textEditCodice", "textEditTarga", "comboBoxEditSocieta", "cmbEditCategoria", "textEditCostoGiorno" })
                 Assert.False(F<Control>(f, e).Enabled, e);
             Assert.True(F<Control>(f, "cmbEditCantiere").Enabled);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(look, new object[] { new KeyEventArgs(Keys.Control | Keys.Delete) });  // cleared: the copied data goes and the fields open again
+            Assert.Equal(new object[] { null, null, true }, new object[] { r.codice, r.idProprietario, F<Control>(f, "textEditCodice").Enabled });
+            look.SelectedIndex = 0;
             Pick(f, "cmbEditCantiere", "7 - Ponte");
             Click(f, "barButtonItemSalvaChiudi");
             Assert.False(f.Visible);
