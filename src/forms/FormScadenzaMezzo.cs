@@ -49,7 +49,7 @@ namespace GestioneMezziDX.forms
             Mezzo mezzo = unit.Query<Mezzo>().Where(mo => mo.id == scadenzaModule1.sm.idMezzo.id).FirstOrDefault();
             if ( mezzo != null)
             {
-                if (scadenzaModule1.sm.km != null)
+                if (scadenzaModule1.sm.km != null && mezzo.dataKm <= scadenzaModule1.sm.data)
                     mezzo.km = scadenzaModule1.sm.km.Value;
 
                 // The mileage date only moves forward, so saving an older deadline does not roll
@@ -60,7 +60,7 @@ namespace GestioneMezziDX.forms
                 if (scadenzaModule1.sm.cantiere != null)
                 {
                     //p lo eseguo solo per l'ultima scadneza sul mezzo 
-                    ScadenzaMezzo ePrima =  unit.Query<ScadenzaMezzo>().Where(s => s.idMezzo.id == scadenzaModule1.sm.idMezzo.id && s.idStato.id == 2 && s.idScadenza.idTipo.id == 2).OrderByDescending(s => s.data).FirstOrDefault();
+                    ScadenzaMezzo ePrima =  unit.Query<ScadenzaMezzo>().InTransaction().Where(s => s.idMezzo.id == scadenzaModule1.sm.idMezzo.id && s.idStato.id == 2 && s.idScadenza.idTipo.id == 2).OrderByDescending(s => s.data).FirstOrDefault();
                     // Only the most recent deadline of this vehicle with state id 2 and type id 2,
                     // ordered by date, may move the vehicle to its work site. An older one saved
                     // later leaves the site unchanged.

@@ -38,7 +38,9 @@ namespace DevExpress.Xpo
     {
         readonly Session session;
         readonly Expression expression;
+        readonly bool inTransaction;
         public XPQuery(Session session) { this.session = session; expression = Expression.Constant(this); }
+        XPQuery(Session session, bool inTransaction) : this(session) { this.inTransaction = inTransaction; }
         internal XPQuery(Session session, Expression expression) { this.session = session; this.expression = expression; }
 
         public static CriteriaOperator TransformExpression(Session session, Expression<Func<T, bool>> expression)
@@ -46,7 +48,14 @@ namespace DevExpress.Xpo
             var f = (Func<T, bool>)NullSafe.Rewrite(expression).Compile();
             return new CriteriaOperator(o => f((T)o));
         }
-        IQueryable IXPQueryRoot.Source() { return session.LoadAll(typeof(T)).Cast<T>().ToList().AsQueryable(); }
+        /// <summary>The same query, also over the objects this session has created and not yet committed.</summary>
+        public XPQuery<T> InTransaction() { return new XPQuery<T>(session, true); }
+        IQueryable IXPQueryRoot.Source()
+        {
+            var all = session.LoadAll(typeof(T));
+            if (inTransaction) all.AddRange(session.NewObjects(typeof(T)));
+            return all.Cast<T>().ToList().AsQueryable();
+        }
         static Expression Prepare(Expression e) { return new Rewriter().Visit(e); }
 
         public Type ElementType { get { return typeof(T); } }

@@ -179,7 +179,7 @@ public class DeadlineTests : IDisposable
         older.km = 500;
         u.CommitChanges();
         Save(older, No);
-        Assert.Equal(new object[] { 500, new DateTime(2024, 6, 1), null }, new object[] { mezzo.km, mezzo.dataKm, mezzo.idCantiere });
+        Assert.Equal(new object[] { 100, new DateTime(2024, 6, 1), null }, new object[] { mezzo.km, mezzo.dataKm, mezzo.idCantiere });
         latest.cantiere = ponte;
         Save(latest, No);
         Assert.Equal(ponte, mezzo.idCantiere);
