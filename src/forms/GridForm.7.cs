@@ -89,7 +89,7 @@ namespace GestioneMezziDX.forms
                 if (n.dataFine.Year == 1)
                     e.Value = (double)(double)n.costoGiornaliero * ((dataA.Date == DateTime.MaxValue.Date ? DateTime.Now.Date : dataA.Date).AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
                 else
-                    e.Value = (double)(double)n.costoGiornaliero * (n.dataFine.Date.AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
+                    e.Value = (double)(double)n.costoGiornaliero * ((dataA.Date < n.dataFine.Date ? dataA.Date : n.dataFine.Date).AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
             }
 
         }

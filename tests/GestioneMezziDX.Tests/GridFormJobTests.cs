@@ -378,6 +378,7 @@ public class GridFormJobTests : IDisposable
         Rental("OPEN-BEFORE", d10.AddDays(-9), null, null, 1);
         Rental("ENDS-IN", d10.AddDays(-9), d10.AddDays(2), null, 10);
         Rental("ENDED-BEFORE", d10.AddDays(-9), d10.AddDays(-5));
+        Rental("ENDS-AFTER", d20.AddDays(-1), d20.AddDays(5), null, 1);
         Rental("AFTER", d20.AddDays(5));
         Rental("LAST-DAY-EVENING", d20.AddHours(18));
         Rental("LATE", d10.AddDays(5), null, new DateTime(2023, 4, 1));
@@ -385,15 +386,16 @@ public class GridFormJobTests : IDisposable
         Rental("LATE-OUT-OF-RANGE", d20.AddDays(5), null, new DateTime(2023, 4, 1));
         u.CommitChanges();
         var f = Open(TipoGiglia.Noleggio);
-        Assert.Equal(new[] { "ENDS-IN", "IN", "LAST-DAY-EVENING", "LATE", "NOT-YET-LATE", "OPEN-BEFORE" }, Reload(f, d10, d20, false));
+        Assert.Equal(new[] { "ENDS-AFTER", "ENDS-IN", "IN", "LAST-DAY-EVENING", "LATE", "NOT-YET-LATE", "OPEN-BEFORE" }, Reload(f, d10, d20, false));
         var v = View(f); var cost = Col(f, "costoNoleggio2");
         Func<string, object> costOf = c => double.Parse((string)Cell(f, Enumerable.Range(0, ListTests.RowCount(v)).First(i => ((Noleggio)v.GetRow(i)).codice == c), cost).FormattedValue);
         Assert.Equal(200.0, costOf("IN"));                 // 15..18 March, both ends counted
         Assert.Equal(30.0, costOf("ENDS-IN"));             // from the range start, 10..12 March
         Assert.Equal(11.0, costOf("OPEN-BEFORE"));         // open: up to the range end, 10..20 March
+        Assert.Equal(2.0, costOf("ENDS-AFTER"));           // ended after the range: up to its end, 19..20 March
         Assert.Equal(new[] { "LATE" }, Reload(f, d10, d20, true));
         Assert.Equal(new[] { "LATE", "LATE-OUT-OF-RANGE" }, Reload(f, null, null, true));
-        Assert.Equal(9, Reload(f, null, null, false).Length);
+        Assert.Equal(10, Reload(f, null, null, false).Length);
     }
 
     [Fact]
