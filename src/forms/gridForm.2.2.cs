@@ -239,7 +239,7 @@ namespace GestioneMezziDX.forms {
 
                     // Deadlines of retired vehicles (state 2) and of vehicles whose code starts
                     // with "DELETED" are hidden, so this list matches the active vehicle list.
-                    scadenzaMezzo.Filter = DevExpress.Xpo.XPQuery<ScadenzaMezzo>.TransformExpression(this.unitOfWork1, o => o.idMezzo.idStato.id != 2 && !o.idMezzo.codice.StartsWith("DELETED"));
+                    scadenzaMezzo.Filter = DevExpress.Xpo.XPQuery<ScadenzaMezzo>.TransformExpression(this.unitOfWork1, o => (o.idMezzo.idStato == null || o.idMezzo.idStato.id != 2) && !o.idMezzo.codice.StartsWith("DELETED"));
 
                     gridControl1.DataSource = scadenzaMezzo;
                     gridControl1.MainView = gridScadenzaMezzo;
