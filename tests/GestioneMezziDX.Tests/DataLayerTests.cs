@@ -70,7 +70,7 @@ public class DataLayerTests : IDisposable
 
         m.idCantiere = c2;
         u.CommitChanges();
-        Assert.Equal(new[] { 2, 3, 4 }, livelli("Cambio cantiere mezzo B1"));
+        Assert.Equal(new[] { 2, 3, 3, 4, 4 }, livelli("Cambio cantiere mezzo B1"));  // 3, 4 for the first site, set before the first save
         Assert.True(new UnitOfWork(new Container()).Query<UbicazioneMezzo>().Any(um => um.idMezzo.id == m.id && um.idCantiere.id == c2.id && um.userIns.nome == "admin"));
     }
 }

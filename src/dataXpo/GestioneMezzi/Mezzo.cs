@@ -464,7 +464,7 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
                     n.tipo = 0;
                     // The notice is built in its own session, so the Mezzo is reloaded there by
                     // key. On a new object id is still 0 at this point, so nothing is found by key
-                    // yet.
+                    // yet; OnSaved links it then.
                     n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
                     notifiche.Add(n);
                 }
@@ -571,13 +571,13 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
         /// </summary>
         protected override void OnSaved() {
             foreach (Notifica n in notifiche) {
+                if (n.mezzo == null) {
+                    n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
+                }
                 // A type-0 notice is saved only if the state is still id 2 when saving, so
                 // switching to 2 and back before a save writes nothing.
                 if (n.tipo == 0 && idStato != null && idStato.id == 2) {
                     n.Save();
-                }
-                if (n.tipo == 3) {
-                    n.mezzo = n.Session.GetObjectByKey<Mezzo>(id);
                 }
                 if (n.tipo != 0) {
                     n.Save();
@@ -589,12 +589,18 @@ namespace GestioneMezziDX.dataXpo.GestioneMezzi {
                 // The history row's author is the last modifier if set, otherwise the creator. If
                 // both are null this throws.
                 cm.userIns = cm.Session.GetObjectByKey<Utente>(userMod != null ? userMod.id : userIns.id);
+                if (cm.idMezzo == null) {
+                    cm.idMezzo = cm.Session.GetObjectByKey<Mezzo>(id);
+                }
                 // cm and um are not reset after saving, so a later save of this object saves them
                 // again.
                 cm.Save();
             }
             if (um != null) {
                 um.userIns = um.Session.GetObjectByKey<Utente>(userMod != null ? userMod.id : userIns.id);
+                if (um.idMezzo == null) {
+                    um.idMezzo = um.Session.GetObjectByKey<Mezzo>(id);
+                }
                 um.Save();
             }
         }
