@@ -311,7 +311,7 @@ namespace GestioneMezziDX.forms
                         // Deadlines of vehicles in state 2, or with a code starting with
                         // "DELETED", are hidden in memory after loading, on top of the level
                         // criteria above.
-                        cll.Filter = DevExpress.Xpo.XPQuery<ScadenzaMezzo>.TransformExpression(unitOfWork1, o => o.idMezzo.idStato.id != 2 && !o.idMezzo.codice.StartsWith("DELETED"));
+                        cll.Filter = DevExpress.Xpo.XPQuery<ScadenzaMezzo>.TransformExpression(unitOfWork1, o => (o.idMezzo.idStato == null || o.idMezzo.idStato.id != 2) && !o.idMezzo.codice.StartsWith("DELETED"));
 
                         gridControl1.DataSource = cll;
 

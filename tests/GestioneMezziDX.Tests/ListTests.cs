@@ -127,12 +127,13 @@ public class ListTests : IDisposable
         var active = NewMezzo("M1", 1);
         var retired = NewMezzo("M2", 2);
         var deleted = NewMezzo("DELETED-M3", 1);
+        var noState = NewMezzo("M4", null);  // listed among the active vehicles too
         Func<int, Scadenza> kind = t => new Scadenza(u) { nome = "tipo" + t, idTipo = u.GetObjectByKey<TbTipoScadenza>(t) };
         Scadenza k1 = kind(1), k2 = kind(2), k3 = kind(3);
         Func<Mezzo, Scadenza, int, string, ScadenzaMezzo> due = (m, k, s, n) =>
             new ScadenzaMezzo(u) { idMezzo = m, idScadenza = k, idStato = u.GetObjectByKey<TbStatoScadenza>(s), note = n };
         due(active, k1, 1, "t1"); due(active, k2, 1, "t2"); due(active, k3, 1, "t3");
-        due(active, k1, 2, "done"); due(retired, k1, 1, "retired"); due(deleted, k1, 1, "deleted");
+        due(active, k1, 2, "done"); due(retired, k1, 1, "retired"); due(deleted, k1, 1, "deleted"); due(noState, k1, 1, "t1 no state");
         u.CommitChanges();
         Func<string, string[]> shown = user => {
             if (main != null) main.Dispose();
@@ -140,10 +141,10 @@ public class ListTests : IDisposable
             Assert.Equal("Elenco scadenze da fare", f.Text);
             return Rows(f).Cast<ScadenzaMezzo>().Select(s => s.note).OrderBy(n => n).ToArray();
         };
-        Assert.Equal(new[] { "t1" }, shown("amministrazione"));
+        Assert.Equal(new[] { "t1", "t1 no state" }, shown("amministrazione"));
         Assert.Equal(new[] { "t2" }, shown("officina"));
         Assert.Equal(new[] { "t3" }, shown("sicurezza"));
-        Assert.Equal(new[] { "t1", "t2", "t3" }, shown("admin"));
+        Assert.Equal(new[] { "t1", "t1 no state", "t2", "t3" }, shown("admin"));
     }
 
     [Fact]
