@@ -106,7 +106,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridCategoria;
                         this.Text = "Elenco categorie";
-                        cll.ListChanged += new ListChangedEventHandler(cll_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllTbCategoriaMezzo_ListChanged);
                     }
                     break;
                 case TipoGiglia.Conducente:
@@ -114,7 +114,7 @@ namespace GestioneMezziDX.forms
                         XPCollection<Conducente> cll = new XPCollection<Conducente>(unitOfWork1);
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridConducente;
-                        cll.ListChanged += new ListChangedEventHandler(cll1_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllConducente_ListChanged);
                         this.Text = "Elenco conducenti";
                     }
                     break;
@@ -140,7 +140,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridCantiere;
                         this.Text = "Elenco cantieri";
-                        cll.ListChanged += new ListChangedEventHandler(cll4_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllCantiere_ListChanged);
                     }
                     break;
                 case TipoGiglia.Mezzo:
@@ -165,7 +165,7 @@ namespace GestioneMezziDX.forms
                     // whose code starts with "DELETED" are still read from the database and only
                     // hidden in the list.
                     cll.Filter = DevExpress.Xpo.XPQuery<Mezzo>.TransformExpression(unitOfWork1, m => !m.codice.StartsWith("DELETED"));
-                    cll.ListChanged += new ListChangedEventHandler(cll5_ListChanged);
+                    cll.ListChanged += new ListChangedEventHandler(cllMezzo_ListChanged);
 
                     this.Text = "Elenco mezzi";
 
@@ -208,7 +208,7 @@ namespace GestioneMezziDX.forms
                         XPCollection<TbProprietarioMezzo> cll = new XPCollection<TbProprietarioMezzo>(unitOfWork1);
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridProprietario;
-                        cll.ListChanged += new ListChangedEventHandler(cll6_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllTbProprietarioMezzo_ListChanged);
                         this.Text = "Elenco proprietari";
                     }
                     break;
@@ -218,7 +218,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridRicambio;
                         this.Text = "Elenco ricambi";
-                        cll.ListChanged += new ListChangedEventHandler(cll7_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllRicambio_ListChanged);
                     }
                     break;
                 case TipoGiglia.ControlliScadenza:
@@ -228,7 +228,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.MainView = this.gridControlloScadenza;
                         repositoryItemManutenzione.Items.AddRange((from c in new XPQuery<Manutenzione>(unitOfWork1) orderby c.manutenzione select c).ToList());
                         this.Text = "Elenco controlli";
-                        cll.ListChanged += new ListChangedEventHandler(cll8_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllControlloScadenza_ListChanged);
                     }
                     break;
                 case TipoGiglia.Scadenza:
@@ -237,7 +237,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridScadenza;
                         this.Text = "Elenco scadenze";
-                        cll.ListChanged += new ListChangedEventHandler(cll9_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllScadenza_ListChanged);
                         repositoryItemTipoScadenza.Items.AddRange((from t in new XPQuery<TbTipoScadenza>(unitOfWork1) select t).ToList());
 
                     }
@@ -248,7 +248,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridManutezione;
                         this.Text = "Elenco manutenzione";
-                        cll.ListChanged += new ListChangedEventHandler(cll10_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllManutenzione_ListChanged);
                     }
                     break;
                  case TipoGiglia.Notifica:
@@ -280,7 +280,7 @@ namespace GestioneMezziDX.forms
                         btEliminaNotifica.Enabled = true;
                         
                         this.Text = "Elenco notifiche";
-                        cll.ListChanged += new ListChangedEventHandler(cll11_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllNotifica_ListChanged);
                     }
                     break;
                  case TipoGiglia.ScadenzaMezzo:
@@ -319,7 +319,7 @@ namespace GestioneMezziDX.forms
 
                         this.Text = "Elenco scadenze da fare";
 
-                        cll.ListChanged += new ListChangedEventHandler(cll12_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllScadenzaMezzo_ListChanged);
 
                         // The second dock panel is made visible only for the deadlines-to-do list.
                         dockPanel2.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Visible;
@@ -334,7 +334,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.MainView = this.gridUtente;
                         repositoryItemComboBoxLivello.Items.AddRange((from l in new XPQuery<TbLivelloUtente>(unitOfWork1) orderby l.id select l).ToList());
                         this.Text = "Elenco utenti";
-                        cll.ListChanged += new ListChangedEventHandler(cll13_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllUtente_ListChanged);
                     }
                     break;
                 case TipoGiglia.CategoriaAmministrativa:
@@ -351,7 +351,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridMotivoDismissione;
                         this.Text = "Elenco motivo dismissione";
-                        cll.ListChanged += new ListChangedEventHandler(cll15_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllTbMotivoDismissione_ListChanged);
                     }
                     break;
                 case TipoGiglia.Noleggio:
@@ -371,7 +371,7 @@ namespace GestioneMezziDX.forms
                         gridControl1.DataSource = cll;
                         gridControl1.MainView = this.gridNoleggio;
                         this.Text = "Elenco mezzi in noleggio";
-                        cll.ListChanged += new ListChangedEventHandler(cll16_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllNoleggio_ListChanged);
 
                         repositoryItemCategoria.Items.AddRange((from c in new XPQuery<TbCategoriaMezzo>(unitOfWork1) orderby c.categoria select c).ToArray());
                         repositoryItemSottoCategoria.Items.AddRange((from s in new XPQuery<TbSottoCategoria>(unitOfWork1) orderby s.sottoCategoria select s).ToArray());
@@ -389,7 +389,7 @@ namespace GestioneMezziDX.forms
                         // Rental companies share gridProprietario with the owner list, so column
                         // changes to that view affect both windows.
                         gridControl1.MainView = this.gridProprietario;
-                        cll.ListChanged += new ListChangedEventHandler(cll17_ListChanged);
+                        cll.ListChanged += new ListChangedEventHandler(cllTbProprietarioNoleggio_ListChanged);
                         this.Text = "Elenco società noleggio";
                     }
                     break;

@@ -12,7 +12,7 @@ namespace GestioneMezziDX.forms {
         /// Stamps insert and modification time and user for rental rows when the grid adds or edits
         /// them. The handlers below follow the same pattern for other entities.
         /// </summary>
-        private void cll16_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllNoleggio_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -40,7 +40,7 @@ namespace GestioneMezziDX.forms {
                 }
             }          
         }
-        private void cll15_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllTbMotivoDismissione_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -58,7 +58,7 @@ namespace GestioneMezziDX.forms {
                 }
             }          
         }
-        private void cll13_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllUtente_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -84,7 +84,7 @@ namespace GestioneMezziDX.forms {
         /// Deadline-per-vehicle rows get only modification stamps; nothing here sets an insert time
         /// or user when one is added.
         /// </summary>
-        private void cll12_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllScadenzaMezzo_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged)
             {
@@ -99,7 +99,7 @@ namespace GestioneMezziDX.forms {
         /// <summary>
         /// Notification rows, like ScadenzaMezzo, are stamped only on change, never on insert.
         /// </summary>
-        private void cll11_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllNotifica_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged)
             {
@@ -111,7 +111,7 @@ namespace GestioneMezziDX.forms {
                 }
             }          
         }
-        private void cll10_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllManutenzione_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -129,7 +129,7 @@ namespace GestioneMezziDX.forms {
                 }
             }          
         }
-        private void cll9_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllScadenza_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {

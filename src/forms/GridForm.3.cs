@@ -18,7 +18,7 @@ namespace GestioneMezziDX.forms
     {
         //******************************
         #region Noleggio
-        private void cll16_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllNoleggio_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -49,7 +49,7 @@ namespace GestioneMezziDX.forms
         //******************************
         #region TbMotivoDismissione
         
-        private void cll15_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllTbMotivoDismissione_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -73,7 +73,7 @@ namespace GestioneMezziDX.forms
 
         //******************************
         #region Utente
-        private void cll13_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllUtente_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -100,7 +100,7 @@ namespace GestioneMezziDX.forms
 
         //******************************
         #region ScadenzaMezzo
-        private void cll12_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllScadenzaMezzo_ListChanged(object sender, ListChangedEventArgs e)
         {
             
             // This handler has no ItemAdded branch, so added rows get no insert stamp here and
@@ -119,7 +119,7 @@ namespace GestioneMezziDX.forms
 
         //******************************
         #region Notifica
-        private void cll11_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllNotifica_ListChanged(object sender, ListChangedEventArgs e)
         {
             
             // As with ScadenzaMezzo, only edits are stamped and added rows get no insert stamp
@@ -138,7 +138,7 @@ namespace GestioneMezziDX.forms
 
         //******************************
         #region Manutenzione
-        private void cll10_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllManutenzione_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {
@@ -161,7 +161,7 @@ namespace GestioneMezziDX.forms
         
         //******************************
         #region Scadenza
-        private void cll9_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllScadenza_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemAdded)
             {

@@ -29,7 +29,7 @@ namespace GestioneMezziDX.forms
         /// Stamps ControlloScadenza rows with the time and current user: insertion fields when a
         /// row is added, modification fields when an existing row changes.
         /// </summary>
-        private void cll8_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllControlloScadenza_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region ControlloScadenza collection
 
@@ -64,7 +64,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// Same stamping rule as for ControlloScadenza, applied to Ricambio rows.
         /// </summary>
-        private void cll7_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllRicambio_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region Ricambio collection
 
@@ -91,7 +91,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// Same stamping rule as for ControlloScadenza, applied to Cantiere rows.
         /// </summary>
-        private void cll4_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllCantiere_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region Cantiere collection
 
@@ -118,7 +118,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// Same stamping rule as for ControlloScadenza, applied to Mezzo rows.
         /// </summary>
-        private void cll5_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllMezzo_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region Mezzo collection
 
@@ -145,7 +145,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// Same stamping rule as for ControlloScadenza, applied to TbProprietarioMezzo rows.
         /// </summary>
-        private void cll6_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllTbProprietarioMezzo_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region TbProprietarioMezzo collection
 
@@ -172,7 +172,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// Same stamping rule as for ControlloScadenza, applied to Conducente rows.
         /// </summary>
-        private void cll1_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllConducente_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region Conducente collection
 
@@ -199,7 +199,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// TbCategoriaMezzo rows receive no insertion or modification stamp.
         /// </summary>
-        private void cll_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllTbCategoriaMezzo_ListChanged(object sender, ListChangedEventArgs e)
         {
             #region TbCategoriaMezzo collection
 

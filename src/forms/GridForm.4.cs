@@ -10,7 +10,7 @@ namespace GestioneMezziDX.forms
         /// <summary>
         /// Imposta i campi dataIns/userIns e dataMod/userMod alla data corrente e all'utente collegato
         /// </summary>
-        private void cll8_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void cllControlloScadenza_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             // The two checks are independent. An add sets only dataIns and userIns, and an edit
             // sets only dataMod and userMod. Times are local, from DateTime.Now.
@@ -44,10 +44,10 @@ namespace GestioneMezziDX.forms
         }
 
         /// <summary>
-        /// This does the same stamping as cll8_ListChanged, for Ricambio rows. The change stamp
+        /// This does the same stamping as cllControlloScadenza_ListChanged, for Ricambio rows. The change stamp
         /// needs an id above zero.
         /// </summary>
-        private void cll7_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void cllRicambio_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
             {
@@ -68,9 +68,9 @@ namespace GestioneMezziDX.forms
         }
 
         /// <summary>
-        /// This does the same stamping as cll8_ListChanged, for Cantiere rows.
+        /// This does the same stamping as cllControlloScadenza_ListChanged, for Cantiere rows.
         /// </summary>
-        private void cll4_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void cllCantiere_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
             {
@@ -92,9 +92,9 @@ namespace GestioneMezziDX.forms
         }
 
         /// <summary>
-        /// This does the same stamping as cll8_ListChanged, for Mezzo rows.
+        /// This does the same stamping as cllControlloScadenza_ListChanged, for Mezzo rows.
         /// </summary>
-        private void cll5_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void cllMezzo_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
             {
@@ -115,9 +115,9 @@ namespace GestioneMezziDX.forms
         }
 
         /// <summary>
-        /// This does the same stamping as cll8_ListChanged, for TbProprietarioMezzo rows.
+        /// This does the same stamping as cllControlloScadenza_ListChanged, for TbProprietarioMezzo rows.
         /// </summary>
-        private void cll6_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void cllTbProprietarioMezzo_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
             {
@@ -138,9 +138,9 @@ namespace GestioneMezziDX.forms
         }
 
         /// <summary>
-        /// This does the same stamping as cll8_ListChanged, for TbProprietarioNoleggio rows.
+        /// This does the same stamping as cllControlloScadenza_ListChanged, for TbProprietarioNoleggio rows.
         /// </summary>
-        private void cll17_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        private void cllTbProprietarioNoleggio_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
             {

@@ -17,7 +17,7 @@ namespace GestioneMezziDX.forms
 {
     public partial class GridForm : RibbonForm
     {
-        private void cll1_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllConducente_ListChanged(object sender, ListChangedEventArgs e)
         {
             Conducente conducente;
             if (e.ListChangedType == ListChangedType.ItemAdded)
@@ -40,7 +40,7 @@ namespace GestioneMezziDX.forms
             }
         }
 
-        private void cll_ListChanged(object sender, ListChangedEventArgs e)
+        private void cllTbCategoriaMezzo_ListChanged(object sender, ListChangedEventArgs e)
         {
             TbCategoriaMezzo categoria;
             if (e.ListChangedType == ListChangedType.ItemAdded)

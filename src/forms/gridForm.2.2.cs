@@ -74,13 +74,13 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = categoria;
                     gridControl1.MainView = gridCategoria;
                     this.Text = "Elenco categorie";
-                    categoria.ListChanged += new ListChangedEventHandler(this.cll_ListChanged);
+                    categoria.ListChanged += new ListChangedEventHandler(this.cllTbCategoriaMezzo_ListChanged);
                     break;
                 case TipoGiglia.Conducente:
                     XPCollection<Conducente> conducente = new XPCollection<Conducente>(this.unitOfWork1);
                     gridControl1.DataSource = conducente;
                     gridControl1.MainView = gridConducente;
-                    conducente.ListChanged += new ListChangedEventHandler(this.cll1_ListChanged);
+                    conducente.ListChanged += new ListChangedEventHandler(this.cllConducente_ListChanged);
                     this.Text = "Elenco conducenti";
                     break;
                 case TipoGiglia.TipoScadenza:
@@ -100,7 +100,7 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = cantiere;
                     gridControl1.MainView = gridCantiere;
                     this.Text = "Elenco cantieri";
-                    cantiere.ListChanged += new ListChangedEventHandler(this.cll4_ListChanged);
+                    cantiere.ListChanged += new ListChangedEventHandler(this.cllCantiere_ListChanged);
                     break;
                 case TipoGiglia.Mezzo:
                 case TipoGiglia.MezzoDismesso:
@@ -122,7 +122,7 @@ namespace GestioneMezziDX.forms {
                     // On top of Criteria, the Filter hides every vehicle whose code starts with
                     // "DELETED", in both the active and the retired list.
                     mezzo.Filter = DevExpress.Xpo.XPQuery<Mezzo>.TransformExpression(this.unitOfWork1, m => !m.codice.StartsWith("DELETED"));
-                    mezzo.ListChanged += new ListChangedEventHandler(this.cll5_ListChanged);
+                    mezzo.ListChanged += new ListChangedEventHandler(this.cllMezzo_ListChanged);
                     this.Text = "Elenco mezzi";
 
                     repositoryItemCategoria.Items.AddRange((this.unitOfWork1.Query<TbCategoriaMezzo>().Select(c => c).ToArray()));
@@ -160,7 +160,7 @@ namespace GestioneMezziDX.forms {
                     XPCollection<TbProprietarioMezzo> proprietario = new XPCollection<TbProprietarioMezzo>(this.unitOfWork1);
                     gridControl1.DataSource = proprietario;
                     gridControl1.MainView = gridProprietario;
-                    proprietario.ListChanged += new ListChangedEventHandler(this.cll6_ListChanged);
+                    proprietario.ListChanged += new ListChangedEventHandler(this.cllTbProprietarioMezzo_ListChanged);
                     this.Text = "Elenco proprietari";
                     break;
                 case TipoGiglia.Ricambio:
@@ -168,7 +168,7 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = ricambioColl;
                     gridControl1.MainView = gridRicambio;
                     this.Text = "Elenco ricambi";
-                    ricambioColl.ListChanged += new ListChangedEventHandler(this.cll7_ListChanged);
+                    ricambioColl.ListChanged += new ListChangedEventHandler(this.cllRicambio_ListChanged);
                     break;
                 case TipoGiglia.ControlliScadenza:
                     XPCollection<ControlloScadenza> controlloScadenza = new XPCollection<ControlloScadenza>(this.unitOfWork1);
@@ -177,14 +177,14 @@ namespace GestioneMezziDX.forms {
                     // Maintenance entries are offered in alphabetical order by name.
                     repositoryItemManutenzione.Items.AddRange(this.unitOfWork1.Query<Manutenzione>().OrderBy<Manutenzione, string>(c => c.manutenzione).ToList<Manutenzione>());
                     this.Text = "Elenco controlli";
-                    controlloScadenza.ListChanged += new ListChangedEventHandler(this.cll8_ListChanged);
+                    controlloScadenza.ListChanged += new ListChangedEventHandler(this.cllControlloScadenza_ListChanged);
                     break;
                 case TipoGiglia.Scadenza:
                     XPCollection<Scadenza> scadenza = new XPCollection<Scadenza>(this.unitOfWork1);
                     gridControl1.DataSource = scadenza;
                     gridControl1.MainView = gridScadenza;
                     this.Text = "Elenco scadenze";
-                    scadenza.ListChanged += new ListChangedEventHandler(this.cll9_ListChanged);
+                    scadenza.ListChanged += new ListChangedEventHandler(this.cllScadenza_ListChanged);
                     // Deadline types are added in the order the query returns them, with no
                     // sorting.
                     repositoryItemTipoScadenza.Items.AddRange((this.unitOfWork1.Query<TbTipoScadenza>().Select(t => t).ToList<TbTipoScadenza>()));
@@ -194,7 +194,7 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = manutenzione;
                     gridControl1.MainView = gridManutezione;
                     this.Text = "Elenco manutenzione";
-                    manutenzione.ListChanged += new ListChangedEventHandler(this.cll10_ListChanged);
+                    manutenzione.ListChanged += new ListChangedEventHandler(this.cllManutenzione_ListChanged);
                     break;
                 case TipoGiglia.Notifica:
                     XPCollection<Notifica> notifica = new XPCollection<Notifica>(this.unitOfWork1, false);
@@ -217,7 +217,7 @@ namespace GestioneMezziDX.forms {
                     // The delete button is enabled only in the notification grid.
                     btEliminaNotifica.Enabled = true;
                     this.Text = "Elenco notifiche";
-                    notifica.ListChanged += new ListChangedEventHandler(this.cll11_ListChanged);
+                    notifica.ListChanged += new ListChangedEventHandler(this.cllNotifica_ListChanged);
                     break;
                 case TipoGiglia.ScadenzaMezzo:
                     XPCollection<ScadenzaMezzo> scadenzaMezzo = new XPCollection<ScadenzaMezzo>(this.unitOfWork1, false);
@@ -244,7 +244,7 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = scadenzaMezzo;
                     gridControl1.MainView = gridScadenzaMezzo;
                     this.Text = "Elenco scadenze da fare";
-                    scadenzaMezzo.ListChanged += new ListChangedEventHandler(this.cll12_ListChanged);
+                    scadenzaMezzo.ListChanged += new ListChangedEventHandler(this.cllScadenzaMezzo_ListChanged);
 
                     // The side dock panel is made visible only for the to-do deadlines grid.
                     dockPanel2.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Visible;
@@ -260,7 +260,7 @@ namespace GestioneMezziDX.forms {
                                                                 .OrderBy<TbLivelloUtente, int>(l => l.id).ToList<TbLivelloUtente>());
 
                     this.Text = "Elenco utenti";
-                    utente.ListChanged += new ListChangedEventHandler(this.cll13_ListChanged);
+                    utente.ListChanged += new ListChangedEventHandler(this.cllUtente_ListChanged);
                     break;
                 case TipoGiglia.CategoriaAmministrativa:
                     XPCollection<TbCategoriaAmministrativa> categoriaAmministrativa = new XPCollection<TbCategoriaAmministrativa>(this.unitOfWork1);
@@ -273,7 +273,7 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = motiviDismissione;
                     gridControl1.MainView = gridMotivoDismissione;
                     this.Text = "Elenco motivo dismissione";
-                    motiviDismissione.ListChanged += new ListChangedEventHandler(this.cll15_ListChanged);
+                    motiviDismissione.ListChanged += new ListChangedEventHandler(this.cllTbMotivoDismissione_ListChanged);
                     break;
                 case TipoGiglia.Noleggio:
                     XPCollection<Noleggio> noleggio = new XPCollection<Noleggio>(this.unitOfWork1, false);
@@ -285,7 +285,7 @@ namespace GestioneMezziDX.forms {
                     gridControl1.DataSource = noleggio;
                     gridControl1.MainView = gridNoleggio;
                     this.Text = "Elenco mezzi in noleggio";
-                    noleggio.ListChanged += new ListChangedEventHandler(this.cll16_ListChanged);
+                    noleggio.ListChanged += new ListChangedEventHandler(this.cllNoleggio_ListChanged);
 
                     // Unlike the vehicle case, the rental lookups are sorted by their display
                     // field.
