@@ -29,7 +29,7 @@ namespace GestioneMezziDX.forms
             if (e.Column == gridColumnFirma && e.IsGetData)
             {
                 u = (Utente)e.Row;
-                e.Value = u.firma; ;
+                e.Value = u.firma;
             }
 
             if (e.Column == gridColumnFirma && e.IsSetData)
@@ -87,9 +87,9 @@ namespace GestioneMezziDX.forms
                 // AddDays(1) counts both ends, so a start on the 10th and an end on the 12th give
                 // 3 days, and at 50 a day give 150.
                 if (n.dataFine.Year == 1)
-                    e.Value = (double)(double)n.costoGiornaliero * ((dataA.Date == DateTime.MaxValue.Date ? DateTime.Now.Date : dataA.Date).AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
+                    e.Value = (double)n.costoGiornaliero * ((dataA.Date == DateTime.MaxValue.Date ? DateTime.Now.Date : dataA.Date).AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
                 else
-                    e.Value = (double)(double)n.costoGiornaliero * ((dataA.Date < n.dataFine.Date ? dataA.Date : n.dataFine.Date).AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
+                    e.Value = (double)n.costoGiornaliero * ((dataA.Date < n.dataFine.Date ? dataA.Date : n.dataFine.Date).AddDays(1) - (dataDa == DateTime.MinValue ? n.dataInizio : (dataDa > n.dataInizio ? dataDa : n.dataInizio)).Date).TotalDays;
             }
 
         }
