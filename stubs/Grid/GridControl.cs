@@ -320,7 +320,7 @@ namespace DevExpress.XtraGrid {
         bool ConditionMet(ColumnView v, StyleFormatCondition fc, object row) {
             if (fc.Condition == FormatConditionEnum.Equal && fc.Column != null) {
                 var x = GetCellValue(v, row, fc.Column);
-                if (x is DevExpress.Xpo.XPLiteObject o) x = DevExpress.Xpo.XPClass.Get(o.GetType()).Key.Get(o);
+                if (x is DevExpress.Xpo.XPLiteObject) x = FieldPath.KeyOf(x);
                 return x != null && fc.Value1 != null && x.ToString() == fc.Value1.ToString(); }
             if (fc.Condition != FormatConditionEnum.Expression) return false;
             var m = Regex.Match(fc.Expression.Trim(), @"^(?<n>IsNullOrEmpty\()?\[(?<f>[^\]]+)\]\)?$");
@@ -395,7 +395,7 @@ namespace DevExpress.XtraGrid {
             }
             return obj;
         }
-        static object KeyOf(object o) {
+        public static object KeyOf(object o) {
             if (o == null) return null;
             var ps = TypeDescriptor.GetProperties(o);
             foreach (PropertyDescriptor p in ps) foreach (Attribute a in p.Attributes) if (a.GetType().Name == "KeyAttribute") return p.GetValue(o);
